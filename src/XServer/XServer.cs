@@ -259,6 +259,9 @@ namespace XServer {
         
         /// <remarks/>
         COMBINED_TRANSPORT,
+        
+        /// <remarks/>
+        FAST_ENTRY,
     }
 
     /// <remarks/>

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using Color = System.Drawing.Color;
 using System.Linq;
 using System.Net;
 using System.Windows.Forms;
@@ -19,7 +20,6 @@ using Ptv.XServer.Controls.Map.Symbols;
 using System.Linq.Expressions;
 using NetTopologySuite.IO;
 using NetTopologySuite.Features;
-using ICSharpCode.TextEditor.Util;
 using MapLayers = System.Collections.Generic.IEnumerable<Ptv.XServer.Controls.Map.Layers.ILayer>;
 
 namespace xRouteToll
@@ -910,20 +910,20 @@ namespace xRouteToll
                             time = ww.time,
                             zoneName = ww.zoneName,
                             sAttr = ww.sAttr,
-                            x = ww.coord.wrappedCoords[0].point.x,
-                            y = ww.coord.wrappedCoords[0].point.y,
-                            z = ww.coord.wrappedCoords[0].point.z,
-                            zIsSpecified = ww.coord.wrappedCoords[0].point.zSpecified,
+                            x = ww.coord.x,
+                            y = ww.coord.y,
+                            z = ww.coord.z,
+                            zIsSpecified = ww.coord.zSpecified,
                             accTime = ww.accTime,
                             accDist = ww.accDist,
                             restTime = ww.restTime,
                             driverBreakTime = ww.driverBreakTime,
                             accEfforForTrafficJam = ww.accEffortForTrafficJam,
-                            waypointType = ww.waypointType,
-                            matchedX = ww.matchedMapCoord != null ? ww.matchedMapCoord.wrappedCoords[0].point.x : -1,
-                            matchedY = ww.matchedMapCoord != null ? ww.matchedMapCoord.wrappedCoords[0].point.y : -1,
-                            matchedZ = ww.matchedMapCoord != null ? ww.matchedMapCoord.wrappedCoords[0].point.z : -1,
-                            isZIsSpecified = ww.matchedMapCoord != null && ww.matchedMapCoord.wrappedCoords[0].point.zSpecified,
+                            waypointType = ww.wayPointType,
+                            matchedX = ww.matchedMapCoord != null ? ww.matchedMapCoord.x : -1,
+                            matchedY = ww.matchedMapCoord != null ? ww.matchedMapCoord.y : -1,
+                            matchedZ = ww.matchedMapCoord != null ? ww.matchedMapCoord.z : -1,
+                            isZIsSpecified = ww.matchedMapCoord != null && ww.matchedMapCoord.zSpecified,
                             previousRouteElementIndex = ww.previousRouteElementIdx,
                             previousIuCode = ww.previousIuCode,
                             previousNodeType = ww.previousNodeType,
@@ -956,7 +956,7 @@ namespace xRouteToll
                             accDist = ww.accDist,
                             restTime = ww.restTime,
                             driverBreakTime = ww.driverBreakTime,
-                            waypointType = ww.waypointType,
+                            waypointType = ww.wayPointType,
                             matchedX = ww.matchedMapCoord != null ? ww.matchedMapCoord.x : -1,
                             matchedY = ww.matchedMapCoord != null ? ww.matchedMapCoord.y : -1,
                             matchedZ = ww.matchedMapCoord != null ? ww.matchedMapCoord.z : -1,

@@ -24,10 +24,10 @@ namespace xRouteToll
         /// </summary>
         private void totalTolls(ExtendedRoute extRoute)
         {
-            fillTollPricesInListbox(lbxToll_By_wrappedTollCostInfos, tpd_wrappedTollCostInfos(extRoute));
-            fillTollPricesInListbox(lbxToll_By_wrappedPerTypeTollPrice, tpd_wrappedPerTypeTollPrice(extRoute));
-            fillTollPricesInListbox(lbxToll_By_wrappedCosts, tpd_wrappedCosts(extRoute));
-            fillTollPricesInListbox(lbxToll_By_tollTotals, tpd_tollTotals(extRoute));
+            fillTollPricesInListbox(lbxToll_By_wrappedTollCostInfos, tpd_wrappedTollCostInfos.Callback(extRoute));
+            fillTollPricesInListbox(lbxToll_By_wrappedPerTypeTollPrice, tpd_wrappedPerTypeTollPrice.Callback(extRoute));
+            fillTollPricesInListbox(lbxToll_By_wrappedCosts, tpd_wrappedCosts.Callback(extRoute));
+            fillTollPricesInListbox(lbxToll_By_tollTotals, tpd_tollTotals.Callback(extRoute));
         }
         /// <summary>
         /// Values are in hundredths of the currency unit, so 12345 is shown as "EUR = 123.45".

@@ -85,11 +85,11 @@ namespace xRouteToll
 			bool transparent = Properties.Settings.Default.Transparency_Toll;
 			XServer.Lines lines = new XServer.Lines
 			{
-				options = getLineOptions(null, getLinePartOptions(getColor(Properties.Settings.Default.SegmentWithoutTruckToll_Color), flatEnd: true, Properties.Settings.Default.SegmentToll_Width), false, null, transparent)
+				options = getLineOptions(null, getLinePartOptions(getColor(Properties.Settings.Default.SegmentWithoutTruckToll_Color), visible: true, Properties.Settings.Default.SegmentToll_Width), false, null, transparent)
 			};
 			XServer.Lines lines2 = new XServer.Lines
 			{
-				options = getLineOptions(null, getLinePartOptions(getColor(Properties.Settings.Default.SegmentWithTruckToll_Color), flatEnd: true, Properties.Settings.Default.SegmentToll_Width), false, null, transparent)
+				options = getLineOptions(null, getLinePartOptions(getColor(Properties.Settings.Default.SegmentWithTruckToll_Color), visible: true, Properties.Settings.Default.SegmentToll_Width), false, null, transparent)
 			};
 			List<XServer.Bitmap> list = new List<XServer.Bitmap>();
 			int num = 0;

@@ -15,9 +15,7 @@ using System.Web.Services.Description;
 using System.Windows;
 using System.Windows.Forms;
 using System.Windows.Media;
-using WindowsFormsApp2;
 using static System.Net.Mime.MediaTypeNames;
-using static xRouteToll.openRouteServiceV2;
 using TextBox = System.Windows.Controls.TextBox;
 using Point = System.Windows.Point;
 

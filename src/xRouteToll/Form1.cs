@@ -15,8 +15,6 @@ using System.Globalization;
 using System.Threading;
 using System.Resources;
 using xRouteToll.Properties;
-using XServer.Map;
-using XServer.Tools;
 using NetTopologySuite.IO;
 using System.Windows;
 using System.Windows.Shapes;
@@ -25,10 +23,8 @@ using System.Windows.Media.Animation;
 using XServer;
 using ICSharpCode.TextEditor.Document;
 using ICSharpCode.TextEditor;
-using ICSharpCode.TextEditor.Util;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Windows.Automation;
-using GeoAPI.Geometries;
 
 namespace xRouteToll
 {
@@ -69,8 +65,6 @@ namespace xRouteToll
         List<WaypointDesc> lstWaypointDesc = new List<WaypointDesc>();
 
         TimeEventsForm timeEventForm = null;
-
-        Tour tour = null;
 
         /// <summary>
         /// Reports sum of costs per penalty type category of intersection crossings or portals in given distances
