@@ -48,6 +48,7 @@ namespace xRouteToll.Tests
         public void Dispose()
         {
             if (!process.HasExited) process.Kill();
+            process.WaitForExit();
             process.Dispose();
         }
     }

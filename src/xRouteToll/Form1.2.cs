@@ -106,8 +106,8 @@ namespace xRouteToll
                 dgvInputWaypoints.DataSource = wpds.Select(wp => new
                 {
                     index = wpdIndex_++,
-                    x = wp.wrappedCoords.FirstOrDefault()?.point?.x,
-                    y = wp.wrappedCoords.FirstOrDefault()?.point?.y,
+                    x = wp.wrappedCoords?.FirstOrDefault()?.point?.x,
+                    y = wp.wrappedCoords?.FirstOrDefault()?.point?.y,
                     linktype = wp.linkType,
                     hint = wp.combinedTransportID ?? wp.uniqueGeoID?.locationHint,
                     wp.fuzzyRadius,
@@ -560,8 +560,8 @@ namespace xRouteToll
                         chartSpeed.ChartAreas[0].Area3DStyle.Enable3D = true;
                         chartSpeed.ChartAreas[0].AxisY.Maximum = 200;
                         chartSpeed.Series[0].Points.Clear();
-                        foreach (var speed in segments.Select(z => new { accDist = z.distance }).ToArray())
-                            chartSpeed.Series[0].Points.AddXY(speed.accDist, speed.accDist);
+                        foreach (var speed in segments.Select(z => new { accDist = z.distance, z.speed }).ToArray())
+                            chartSpeed.Series[0].Points.AddXY(speed.accDist, speed.speed);
                         dgvTunnel.DataSource = segments.Where(s => s.hasSpecialSpeedSituation.HasValue ? s.hasSpecialSpeedSituation == true : false).ToArray();
 
                         dgvVignetteByCar.DataSource = segments.GroupBy(s => new { s.hasVignetteCar, s.streetRef }).Select(group => new
@@ -622,7 +622,7 @@ namespace xRouteToll
                             Time = group.Sum(s => s.time),
                             Distances = group.Sum(s => s.distance)
                         }).ToArray();
-                        dgvHasTollTruck.DataSource = segments.GroupBy(s => s.hasTollRoadEntryOrExit ?? default).Select(group => new
+                        dgvHasTollTruck.DataSource = segments.GroupBy(s => s.hasTollTruck ?? default).Select(group => new
                         {
                             Group = group.Key,
                             Count = group.Count(),
@@ -1429,7 +1429,7 @@ namespace xRouteToll
                     }).ToArray();
                 }
                 else dgvNMEA.DataSource = null;
-                dgvTollByStreetname.DataSource = tour?.wrappedCountryInfos?.SelectMany(ci => ci.wrappedTollCostInfos ?? new TollCostInfo[0]).GroupBy(tci => tci.featureProviderName).Select(group => new
+                dgvTollByStreetname.DataSource = tour?.wrappedCountryInfos?.SelectMany(ci => ci.wrappedTollCostInfos ?? new TollCostInfo[0]).GroupBy(tci => tci.streetName).Select(group => new
                 {
                     Group = group.Key,
                     Count = group.Count(),

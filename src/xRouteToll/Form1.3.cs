@@ -71,7 +71,7 @@ namespace xRouteToll
                 // and 300 (period 20) the span is 100 to 320.
                 int tMin = tour.wrappedTimeEvents.Min<TimeEvent>((te) => te.startTime);
                 int tMax = tour.wrappedTimeEvents.Max<TimeEvent>(te => te.startTime + te.period);
-                chartGantt.ChartAreas.First().AxisX.Minimum = tMin;
+                chartGantt.ChartAreas.First().AxisY.Minimum = tMin;
                 chartGantt.ChartAreas.First().AxisY.Maximum = tMax;
                 foreach (TimeEvent te in tour.wrappedTimeEvents)
                 {

@@ -689,8 +689,8 @@ namespace xRouteToll
 				{
 				}
 				XServer.RouteListSegment rls2 = route.wrappedSegments[j];
-				num2 = rls2.accDist - num2;
-				mapShape.ToolTip = mapShape.ToolTip?.ToString() + "\r\nlength=" + num2;
+				mapShape.ToolTip = mapShape.ToolTip?.ToString() + "\r\nlength=" + (rls2.accDist - num2);
+				num2 = rls2.accDist;
 				System.Windows.Media.PointCollection pointCollection = new System.Windows.Media.PointCollection();
 				for (int k = rls.firstPolyIdx; k <= rls2.firstPolyIdx + rls2.polyC - 1; k++)
 				{

@@ -12,8 +12,9 @@ namespace xRouteToll
     {
         #region request
         /// <summary>
-        /// Start and destination are built once in the constructor and refilled from the form on
-        /// each request; the via point is built anew per request, or null when there is none.
+        /// Start and destination are built in the constructor and filled from the form when
+        /// btnAction_Click builds the waypoint list; the via point is built with that list, or
+        /// null when there is none.
         /// </summary>
         TourPointDesc wpdStart;
         TourPointDesc wpdDestination;
@@ -32,8 +33,8 @@ namespace xRouteToll
         CountryInfoVehicleOptions countryInfoVehicleOptions;
 
         /// <summary>
-        /// The profile snippet stored when the snippet box is empty: a profile element with
-        /// nothing in it, so nothing of the server's profile is overridden.
+        /// The profile snippet kept in ccpXmlSnippet when the snippet box is empty (the property
+        /// is then left out of the request): a profile element with nothing in it.
         /// </summary>
         const string XmlSnippet_NEUTRAL = "<Profile/>";
         #endregion
@@ -91,7 +92,7 @@ namespace xRouteToll
 
         private void jiraXSERS_512()
         {
-            // nothing checked yet
+            // empty, as test(tour) is: nothing in the files says what this checks
         }//  jiraXSERS_512
 
         /// <summary>
@@ -116,7 +117,7 @@ namespace xRouteToll
         /// </summary>
         private double[] getElevations(Route route)
         {
-            double[] z = route.polygon?.lineString?.wrappedPoints?.Where(p => p.zSpecified).Select(p => (double)p.z).ToArray();
+            double[] z = route.polygon?.lineString?.wrappedPoints?.Where(p => p.zSpecified).Select(p => p.z).ToArray();
             if (z == null || z.Length == 0) return null;
             double ascent = 0;
             double descent = 0;
@@ -134,7 +135,7 @@ namespace xRouteToll
         /// </summary>
         private System.Collections.IList showEmissions(Emissions[] emissions)
         {
-            // A segment without emissions gives a row with its index only.
+            // A segment without emissions gives a row with its index and empty values.
             return emissions.Select((e, index) => new
             {
                 index,
@@ -155,8 +156,8 @@ namespace xRouteToll
         /// <summary>
         /// The ids of the ext segments, parsed as btnAction_Click parses the same string: the
         /// "LINESTRINGSEG(" prefixes and every ')' go, the entries are split on ',' and the first
-        /// space-separated token of each is its id. "LINESTRINGSEG(7 1 2 3 4),LINESTRINGSEG(8 3 4
-        /// 5 6)" gives "7" and "8".
+        /// space-separated token of each is its id.
+        /// "LINESTRINGSEG(7 1 2 3 4),LINESTRINGSEG(8 3 4 5 6)" gives "7" and "8".
         /// </summary>
         private string[] ExtSegmentID(string extSegments)
         {

@@ -1,7 +1,6 @@
 // Stand-in for the map web service (xMap): no map data, only the visible custom layers of the
 // request drawn with System.Drawing into an image of the requested size, scaled to fit their extent.
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;

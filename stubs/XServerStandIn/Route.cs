@@ -43,7 +43,7 @@ namespace XServerStandIn
         }
 
         /// <summary>
-        /// Litres of diesel per scenario-independent quantity of the CEN kinds.
+        /// Per litre of diesel, each quantity the CEN kinds report (MJ, kg CO2 or fuel, g CH4 or N2O).
         /// </summary>
         static readonly Dictionary<string, double> perLitre = new Dictionary<string, double>
         {
@@ -115,7 +115,7 @@ namespace XServerStandIn
                     p.AccTime = p.Time + (pieces.LastOrDefault()?.AccTime ?? 0);
                     p.Place = Places.Nearest(Places.ToDegrees(p.Mid, mercator));
                     p.Street = (ferry ? "ferry" : nc.ToString()) + " " + towns[leg] + " - " + towns[leg + 1];
-                    p.Toll = Main(p) && Has(p.Place, car ? "car" : "truck");
+                    p.Toll = OnMainRoad(p) && Has(p.Place, car ? "car" : "truck");
                     pieces.Add(p);
                 }
             }
@@ -137,8 +137,8 @@ namespace XServerStandIn
                 segmentAttr = !rlo.segmentAttributes ? null : new SegmentAttributes
                 {
                     networkClass = p.NC, isFerry = p.Ferry, streetRef = p.Street,
-                    hasTollTruck = Main(p) && Has(p.Place, "truck"), hasTollCar = Main(p) && Has(p.Place, "car"),
-                    hasVignetteTruck = Main(p) && Has(p.Place, "vignetteTruck"), hasVignetteCar = Main(p) && Has(p.Place, "vignetteCar"),
+                    hasTollTruck = OnMainRoad(p) && Has(p.Place, "truck"), hasTollCar = OnMainRoad(p) && Has(p.Place, "car"),
+                    hasVignetteTruck = OnMainRoad(p) && Has(p.Place, "vignetteTruck"), hasVignetteCar = OnMainRoad(p) && Has(p.Place, "vignetteCar"),
                 },
                 emissions = HbefaEmissions(rlo, p.Distance * litresPer100Km / 100000),
                 cenEmissions = Cen(rlo, p.Distance, pieces[n - 1].AccDist, litresPer100Km),
@@ -383,7 +383,7 @@ namespace XServerStandIn
             return ((int)Math.Round(angle) + 360) % 360;
         }
 
-        static bool Main(Piece p)
+        static bool OnMainRoad(Piece p)
         {
             return !p.Ferry && (p.NC == NetworkClass.MOTORWAY || p.NC == NetworkClass.HIGHWAY);
         }
