@@ -249,7 +249,7 @@ namespace xRouteToll.Tests
                 wrappedLines = new[] { lines(System.Drawing.Color.Red, new LineString { wkb = route.polygon.wkb }), lines(System.Drawing.Color.Blue, new LineString { lineString = new PlainLineString(new[] { Karlsruhe, Strasbourg }) }) },
             };
 
-            var result = map.renderMap(null, null, new ImageInfo { format = ImageFileFormat.PNG, width = 320, height = 200 }, new Layer[] { layer }, true, Context());
+            var result = map.renderMap(null, new ImageInfo { format = ImageFileFormat.PNG, width = 320, height = 200 }, new Layer[] { layer }, true, Context());
 
             using (var image = new System.Drawing.Bitmap(new MemoryStream(result.image.rawImage)))
             {

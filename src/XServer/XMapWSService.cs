@@ -24,25 +24,23 @@ namespace XServer {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("", RequestNamespace="http://types.xmap.xserver.ptvag.com", ResponseNamespace="http://types.xmap.xserver.ptvag.com", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("result", IsNullable=true)]
-        public Map renderMap([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] MapSection MapSection_1, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] MapParams MapParams_2, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ImageInfo ImageInfo_3, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://xmap.xserver.ptvag.com")] Layer[] ArrayOfLayer_4, bool boolean_5, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] CallerContext CallerContext_6) {
+        public Map renderMap([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] MapSection MapSection_1, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ImageInfo ImageInfo_2, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://xmap.xserver.ptvag.com")] Layer[] ArrayOfLayer_3, bool boolean_4, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] CallerContext CallerContext_5) {
             object[] results = this.Invoke("renderMap", new object[] {
                         MapSection_1,
-                        MapParams_2,
-                        ImageInfo_3,
-                        ArrayOfLayer_4,
-                        boolean_5,
-                        CallerContext_6});
+                        ImageInfo_2,
+                        ArrayOfLayer_3,
+                        boolean_4,
+                        CallerContext_5});
             return ((Map)(results[0]));
         }
         
-        public System.IAsyncResult BeginrenderMap(MapSection MapSection_1, MapParams MapParams_2, ImageInfo ImageInfo_3, Layer[] ArrayOfLayer_4, bool boolean_5, CallerContext CallerContext_6, System.AsyncCallback callback, object asyncState) {
+        public System.IAsyncResult BeginrenderMap(MapSection MapSection_1, ImageInfo ImageInfo_2, Layer[] ArrayOfLayer_3, bool boolean_4, CallerContext CallerContext_5, System.AsyncCallback callback, object asyncState) {
             return this.BeginInvoke("renderMap", new object[] {
                         MapSection_1,
-                        MapParams_2,
-                        ImageInfo_3,
-                        ArrayOfLayer_4,
-                        boolean_5,
-                        CallerContext_6}, callback, asyncState);
+                        ImageInfo_2,
+                        ArrayOfLayer_3,
+                        boolean_4,
+                        CallerContext_5}, callback, asyncState);
         }
         
         public Map EndrenderMap(System.IAsyncResult asyncResult) {
@@ -50,21 +48,20 @@ namespace XServer {
             return ((Map)(results[0]));
         }
         
-        public void renderMapAsync(MapSection MapSection_1, MapParams MapParams_2, ImageInfo ImageInfo_3, Layer[] ArrayOfLayer_4, bool boolean_5, CallerContext CallerContext_6) {
-            this.renderMapAsync(MapSection_1, MapParams_2, ImageInfo_3, ArrayOfLayer_4, boolean_5, CallerContext_6, null);
+        public void renderMapAsync(MapSection MapSection_1, ImageInfo ImageInfo_2, Layer[] ArrayOfLayer_3, bool boolean_4, CallerContext CallerContext_5) {
+            this.renderMapAsync(MapSection_1, ImageInfo_2, ArrayOfLayer_3, boolean_4, CallerContext_5, null);
         }
         
-        public void renderMapAsync(MapSection MapSection_1, MapParams MapParams_2, ImageInfo ImageInfo_3, Layer[] ArrayOfLayer_4, bool boolean_5, CallerContext CallerContext_6, object userState) {
+        public void renderMapAsync(MapSection MapSection_1, ImageInfo ImageInfo_2, Layer[] ArrayOfLayer_3, bool boolean_4, CallerContext CallerContext_5, object userState) {
             if ((this.renderMapOperationCompleted == null)) {
                 this.renderMapOperationCompleted = new System.Threading.SendOrPostCallback(this.OnrenderMapOperationCompleted);
             }
             this.InvokeAsync("renderMap", new object[] {
                         MapSection_1,
-                        MapParams_2,
-                        ImageInfo_3,
-                        ArrayOfLayer_4,
-                        boolean_5,
-                        CallerContext_6}, this.renderMapOperationCompleted, userState);
+                        ImageInfo_2,
+                        ArrayOfLayer_3,
+                        boolean_4,
+                        CallerContext_5}, this.renderMapOperationCompleted, userState);
         }
         
         private void OnrenderMapOperationCompleted(object arg) {
@@ -77,22 +74,6 @@ namespace XServer {
         public new void CancelAsync(object userState) {
             base.CancelAsync(userState);
         }
-    }
-    
-    /// <remarks/>
-    [DebuggerStepThrough()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.7.3081.0")]
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xmap.xserver.ptvag.com")]
-    [DesignerCategoryAttribute("code")]
-    public partial class MapParams : TransientVO {
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public bool showScale { get; set; }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute()]
-        public bool useMiles { get; set; }
     }
     
     /// <remarks/>

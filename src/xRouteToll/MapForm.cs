@@ -24,7 +24,7 @@ namespace xRouteToll
             {
                 var svcMap = new XServer.XMapWSService { Url = url, Credentials = new NetworkCredential(user, password) };
                 var imageInfo = new XServer.ImageInfo { format = XServer.ImageFileFormat.PNG, width = pictureBox.Width, height = pictureBox.Height };
-                var map = svcMap.renderMap(mapSection, new XServer.MapParams { showScale = true, useMiles = false }, imageInfo, layers, true, callerContext);
+                var map = svcMap.renderMap(mapSection, imageInfo, layers, true, callerContext);
                 pictureBox.Image = System.Drawing.Image.FromStream(new MemoryStream(map.image.rawImage));
             }
             catch (SoapException sex)

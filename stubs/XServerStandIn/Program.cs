@@ -39,7 +39,7 @@ namespace XServerStandIn
             { "calculateExtendedRoute", a => Routes.CalculateExtendedRoute((WaypointDesc[])a[0], (RoutingOption[])a[1], (ResultListOptions)a[3], (CountryInfoOptions)a[4], (CallerContext)a[5]) },
             { "calculateTour", a => Routes.CalculateTour((WaypointDesc[])a[0], (RoutingOption[])a[1], (ResultListOptions)a[3], (CountryInfoOptions)a[4], (CallerContext)a[5]) },
             { "findAddressByText", a => Places.Find((string)a[0], (string)a[1], (CallerContext)a[5]) },
-            { "renderMap", a => MapRender.Render((ImageInfo)a[2], (Layer[])a[3], (bool)a[4]) },
+            { "renderMap", a => MapRender.Render((ImageInfo)a[1], (Layer[])a[2], (bool)a[3]) },
         };
 
         /// <summary>
