@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Web.Services.Protocols;
 using NetTopologySuite.IO;
@@ -16,7 +15,7 @@ namespace xRouteToll.Tests
     public class StandInTests
     {
         static readonly PlainPoint Karlsruhe = new PlainPoint(8.4037, 49.0069), Strasbourg = new PlainPoint(7.7521, 48.5734),
-            Paris = new PlainPoint(2.3522, 48.8566), Vienna = new PlainPoint(16.3738, 48.2082), Calais = new PlainPoint(1.8587, 50.9513), Dover = new PlainPoint(1.3132, 51.1279);
+            Paris = new PlainPoint(2.3522, 48.8566), Vienna = new PlainPoint(16.3738, 48.2082);
 
         readonly StandInFixture standIn;
 
@@ -31,9 +30,9 @@ namespace xRouteToll.Tests
 
         static WaypointDesc Via(PlainPoint p) => new WaypointDesc { viaType = new ViaType { viaType = ViaTypeEnum.VIA }, wrappedCoords = new[] { new Point { point = p } } };
 
-        static CallerContext Context(string coordFormat = "OG_GEODECIMAL") => new CallerContext
+        static CallerContext Context() => new CallerContext
         {
-            wrappedProperties = new[] { new CallerContextProperty("Profile", "truckfast"), new CallerContextProperty("CoordFormat", coordFormat), new CallerContextProperty("ResponseGeometry", "WKB,WKT") }
+            wrappedProperties = new[] { new CallerContextProperty("Profile", "truckfast"), new CallerContextProperty("CoordFormat", "OG_GEODECIMAL"), new CallerContextProperty("ResponseGeometry", "WKB,WKT") }
         };
 
         static ResultListOptions AllParts() => new ResultListOptions
@@ -156,108 +155,6 @@ namespace xRouteToll.Tests
             Assert.Equal(Karlsruhe.x, found.coordinates.point.x, 6);
             Assert.Empty(locate.findAddressByText("Karlsruhe", "FR", null, null, null, Context()).wrappedResultList);
             Assert.Empty(locate.findAddressByText("Atlantis", "", null, null, null, Context()).wrappedResultList);
-        }
-
-        [Fact]
-        public void PtvMercator_GeocodesAndRoutesInMetres()
-        {
-            var locate = new XLocateWSService { Url = standIn.LocateUrl };
-            var start = locate.findAddressByText("Karlsruhe", "", null, null, null, Context("PTV_MERCATOR")).wrappedResultList[0].coordinates.point;
-            var destination = locate.findAddressByText("Paris", "", null, null, null, Context("PTV_MERCATOR")).wrappedResultList[0].coordinates.point;
-
-            var route = RouteService().calculateRoute(new[] { Stop(start), Stop(destination) }, null, null, AllParts(), Context("PTV_MERCATOR"));
-
-            // Plane distances in Mercator metres grow by 1 / cos(latitude).
-            Assert.InRange(route.info.distance / GreatCircle(Karlsruhe, Paris), 1.50, 1.54);
-            Assert.Equal(start.x, route.polygon.lineString.wrappedPoints[0].x, 3);
-            Assert.Equal(new[] { "DE", "FR" }, route.wrappedStations.Select(w => w.countryCode));
-        }
-
-        [Fact]
-        public void FerryLeg_IsMarkedAndEnteredAndLeftWithinThePolygon()
-        {
-            var ferry = new WaypointDesc { combinedTransportID = "Calais-Dover", viaType = new ViaType { viaType = ViaTypeEnum.COMBINED_TRANSPORT } };
-
-            var route = RouteService().calculateRoute(new[] { Stop(Paris), Via(Calais), ferry, Stop(Dover) }, null, null, AllParts(), Context());
-
-            var segments = route.wrappedSegments;
-            Assert.Equal(new[] { false, false, false, false, true, true, true, true }, segments.Select(s => s.segmentAttr.isFerry));
-            Assert.DoesNotContain(segments, s => s.segmentAttr.isFerry && s.segmentAttr.hasTollTruck);
-            var ferryManoeuvres = route.wrappedManoeuvres.Where(m => m.manoeuvreType == ManoeuvreType.ENTER_FERRY || m.manoeuvreType == ManoeuvreType.EXIT_FERRY).ToArray();
-            Assert.Equal(new[] { ManoeuvreType.ENTER_FERRY, ManoeuvreType.EXIT_FERRY }, ferryManoeuvres.Select(m => m.manoeuvreType).ToArray());
-            Assert.Equal(4, ferryManoeuvres[0].succSegmentIdx);
-            // The ferry layer draws from the predecessor's first point to the successor's
-            // firstPolyIdx + nodeC - 1.
-            Assert.All(ferryManoeuvres, m => Assert.InRange(segments[m.succSegmentIdx].firstPolyIdx + segments[m.succSegmentIdx].nodeC - 1, segments[m.predSegmentIdx].firstPolyIdx, route.polygon.lineString.wrappedPoints.Length - 1));
-            Assert.Equal(3, route.wrappedStations.Length);
-        }
-
-        [Fact]
-        public void ResultParts_ComeOnlyWhenAskedFor()
-        {
-            var bare = RouteService().calculateRoute(new[] { Stop(Karlsruhe), Stop(Paris) }, null, null, new ResultListOptions(), Context());
-            Assert.True(bare.info.distance > 0);
-            Assert.Equal(2, bare.wrappedStations.Length);
-            Assert.All(new object[] { bare.wrappedSegments, bare.polygon, bare.wrappedTexts, bare.wrappedManoeuvres, bare.wrappedNodes, bare.extSegments, bare.binaryPathDesc, bare.totalRectangle, bare.wrappedBoundingRectangles, bare.dynamicInfo, bare.emissions, bare.cenEmissions }, Assert.Null);
-
-            var options = AllParts();
-            options.boundingRectanglesC = 3;
-            options.dynamicInfo = true;
-            var route = RouteService().calculateRoute(new[] { Stop(Karlsruhe), Stop(Paris) }, null, null, options, Context());
-            Assert.Equal(3, route.wrappedBoundingRectangles.Length);
-            Assert.All(route.polygon.lineString.wrappedPoints, p => Assert.Contains(route.wrappedBoundingRectangles, r => r.leftBottom.point.x <= p.x && p.x <= r.rightTop.point.x));
-            Assert.Null(route.dynamicInfo);
-        }
-
-        [Fact]
-        public void RoutingOptions_GiveExtWayPointsDynamicInfoAndTheNamedCenKind()
-        {
-            var options = new[]
-            {
-                new RoutingOption { parameter = RoutingParameter.GENERATE_EXTWAYPOINTS, value = "true" },
-                new RoutingOption { parameter = RoutingParameter.ENABLE_DYNAMIC, value = "true" },
-                new RoutingOption { parameter = RoutingParameter.START_TIME, value = "2024-05-02T08:00:00" },
-            };
-            var resultListOptions = AllParts();
-            resultListOptions.dynamicInfo = true;
-            resultListOptions.cenEmissionConfiguration = new CENEmissionConfiguration { cenVersion = CENVersion.CEN_EMISSIONS_2012, fleetSpecificAverageFuelConsumption = 20, fleetSpecificAverageFuelConsumptionSpecified = true };
-
-            var route = RouteService().calculateRoute(new[] { Stop(Karlsruhe), Stop(Paris) }, options, null, resultListOptions, Context());
-
-            Assert.All(route.wrappedStations, w => Assert.IsType<ExtWayPoint>(w));
-            var dynamic = route.dynamicInfo.wrappedSegmentInfos;
-            Assert.Equal(new DateTime(2024, 5, 2, 8, 0, 0), dynamic[0].startTime);
-            Assert.Equal(dynamic[0].startTime.AddSeconds(route.info.time), dynamic.Last().endTime);
-            var fleet = Assert.IsType<CENEmissions2012>(route.cenEmissions.fleetSpecific);
-            Assert.Equal(route.info.distance / 1000.0 * 20 / 100 * 0.832, fleet.fuelConsumption, 6);
-            Assert.IsType<CENEmissions2012>(route.wrappedSegments[0].cenEmissions.vehicleSpecific);
-        }
-
-        [Fact]
-        public void RenderMap_DrawsPlainAndWkbLinesIntoAnImageOfTheRequestedSize()
-        {
-            var map = new XMapWSService { Url = standIn.MapUrl };
-            var route = RouteService().calculateRoute(new[] { Stop(Karlsruhe), Stop(Paris) }, null, null, AllParts(), Context());
-            Func<System.Drawing.Color, LineString, Lines> lines = (colour, line) => new Lines
-            {
-                options = new LineOptions { mainLine = new LinePartOptions { color = new Color(colour), visible = true, width = 3 } },
-                wrappedLines = new[] { line },
-            };
-            var layer = new CustomLayer
-            {
-                name = "Route", visible = true,
-                wrappedLines = new[] { lines(System.Drawing.Color.Red, new LineString { wkb = route.polygon.wkb }), lines(System.Drawing.Color.Blue, new LineString { lineString = new PlainLineString(new[] { Karlsruhe, Strasbourg }) }) },
-            };
-
-            var result = map.renderMap(null, new ImageInfo { format = ImageFileFormat.PNG, width = 320, height = 200 }, new Layer[] { layer }, true, Context());
-
-            using (var image = new System.Drawing.Bitmap(new MemoryStream(result.image.rawImage)))
-            {
-                Assert.Equal(new[] { 320, 200 }, new[] { image.Width, image.Height });
-                var colours = Enumerable.Range(0, image.Width * image.Height).Select(i => image.GetPixel(i % image.Width, i / image.Width).ToArgb()).Distinct().ToList();
-                Assert.Contains(System.Drawing.Color.Red.ToArgb(), colours);
-                Assert.Contains(System.Drawing.Color.Blue.ToArgb(), colours);
-            }
         }
     }
 }

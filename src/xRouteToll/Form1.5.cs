@@ -545,6 +545,7 @@ namespace xRouteToll
         {
             try
             {
+                svcLocate.Url = tbxServiceLocate.Text;
                 // Both properties apply to all three lookups below. CoordFormat decides which
                 // coordinate system the returned points use.
                 XServer.CallerContextProperty[] callerContextPropertys = new XServer.CallerContextProperty[]
