@@ -134,25 +134,23 @@ namespace xRouteToll
     }
 
     /// <summary>
-    /// Row of CO2EDecreeFrance2017 values built by ToCO2EDecreeFrance2017Row.
+    /// Row of CO2EDecreeFrance2017 values built by ToCO2EDecreeFrance2017Row; the same ten values as bb.
     /// </summary>
-    class bc<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10>
+    class bc<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10> : bb<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10>
     {
         public bc(
             T1 v1, T2 v2, T3 v3, T4 v4, T5 v5, T6 v6, T7 v7, T8 v8, T9 v9, T10 v10)
+            : base(v1, v2, v3, v4, v5, v6, v7, v8, v9, v10)
         {
-            Item1 = v1; Item2 = v2; Item3 = v3; Item4 = v4; Item5 = v5; Item6 = v6; Item7 = v7; Item8 = v8;
-            Item9 = v9; Item10 = v10;
         }
-        public T1 Item1 { get; } public T2 Item2 { get; } public T3 Item3 { get; } public T4 Item4 { get; }
-        public T5 Item5 { get; } public T6 Item6 { get; } public T7 Item7 { get; } public T8 Item8 { get; }
-        public T9 Item9 { get; } public T10 Item10 { get; }
     }
 
     /// <summary>
-    /// Row of AustraliaNGA2011 values built by ToAustraliaNGA2011Row.
+    /// Row of AustraliaNGA2011 values built by ToAustraliaNGA2011Row; the same 35 values as ba.
     /// </summary>
     class bd<
+        T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, T15, T16, T17, T18, T19, T20, T21, T22, T23,
+        T24, T25, T26, T27, T28, T29, T30, T31, T32, T33, T34, T35> : ba<
         T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, T15, T16, T17, T18, T19, T20, T21, T22, T23,
         T24, T25, T26, T27, T28, T29, T30, T31, T32, T33, T34, T35>
     {
@@ -160,22 +158,10 @@ namespace xRouteToll
             T1 v1, T2 v2, T3 v3, T4 v4, T5 v5, T6 v6, T7 v7, T8 v8, T9 v9, T10 v10, T11 v11, T12 v12, T13 v13,
             T14 v14, T15 v15, T16 v16, T17 v17, T18 v18, T19 v19, T20 v20, T21 v21, T22 v22, T23 v23, T24 v24,
             T25 v25, T26 v26, T27 v27, T28 v28, T29 v29, T30 v30, T31 v31, T32 v32, T33 v33, T34 v34, T35 v35)
+            : base(v1, v2, v3, v4, v5, v6, v7, v8, v9, v10, v11, v12, v13, v14, v15, v16, v17, v18, v19, v20, v21,
+                v22, v23, v24, v25, v26, v27, v28, v29, v30, v31, v32, v33, v34, v35)
         {
-            Item1 = v1; Item2 = v2; Item3 = v3; Item4 = v4; Item5 = v5; Item6 = v6; Item7 = v7; Item8 = v8;
-            Item9 = v9; Item10 = v10; Item11 = v11; Item12 = v12; Item13 = v13; Item14 = v14; Item15 = v15;
-            Item16 = v16; Item17 = v17; Item18 = v18; Item19 = v19; Item20 = v20; Item21 = v21; Item22 = v22;
-            Item23 = v23; Item24 = v24; Item25 = v25; Item26 = v26; Item27 = v27; Item28 = v28; Item29 = v29;
-            Item30 = v30; Item31 = v31; Item32 = v32; Item33 = v33; Item34 = v34; Item35 = v35;
         }
-        public T1 Item1 { get; } public T2 Item2 { get; } public T3 Item3 { get; } public T4 Item4 { get; }
-        public T5 Item5 { get; } public T6 Item6 { get; } public T7 Item7 { get; } public T8 Item8 { get; }
-        public T9 Item9 { get; } public T10 Item10 { get; } public T11 Item11 { get; } public T12 Item12 { get; }
-        public T13 Item13 { get; } public T14 Item14 { get; } public T15 Item15 { get; } public T16 Item16 { get; }
-        public T17 Item17 { get; } public T18 Item18 { get; } public T19 Item19 { get; } public T20 Item20 { get; }
-        public T21 Item21 { get; } public T22 Item22 { get; } public T23 Item23 { get; } public T24 Item24 { get; }
-        public T25 Item25 { get; } public T26 Item26 { get; } public T27 Item27 { get; } public T28 Item28 { get; }
-        public T29 Item29 { get; } public T30 Item30 { get; } public T31 Item31 { get; } public T32 Item32 { get; }
-        public T33 Item33 { get; } public T34 Item34 { get; } public T35 Item35 { get; }
     }
 
     /// <summary>

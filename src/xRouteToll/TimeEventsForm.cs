@@ -1,36 +1,14 @@
-using System;
 using System.Linq;
-using System.Windows.Forms;
 
 namespace xRouteToll
 {
     /// <summary>
-    /// Lists the time events of a tour. Form1 keeps one instance and shows it again for the next
-    /// tour, so closing the window only hides it.
+    /// Lists the time events of a tour.
     /// </summary>
-    public class TimeEventsForm : Form
+    public class TimeEventsForm : GridForm
     {
-        DataGridView dgvTimeEvents = new DataGridView
+        public TimeEventsForm(XServer.Tour tour) : base("Time events")
         {
-            Dock = DockStyle.Fill,
-            ReadOnly = true,
-            AllowUserToAddRows = false,
-            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells
-        };
-
-        public TimeEventsForm(XServer.Tour tour)
-        {
-            Text = "Time events";
-            ClientSize = new System.Drawing.Size(600, 400);
-            Controls.Add(dgvTimeEvents);
-            FormClosing += (sender, e) =>
-            {
-                if (e.CloseReason == CloseReason.UserClosing)
-                {
-                    e.Cancel = true;
-                    Hide();
-                }
-            };
             update(tour);
         }
 
@@ -41,7 +19,7 @@ namespace xRouteToll
         public void update(XServer.Tour tour)
         {
             int index = 0;
-            dgvTimeEvents.DataSource = tour.wrappedTimeEvents?.Select(te => new
+            grid.DataSource = tour.wrappedTimeEvents?.Select(te => new
             {
                 index = index++,
                 type = te.type.ToString(),
