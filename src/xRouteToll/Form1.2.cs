@@ -37,20 +37,21 @@ namespace xRouteToll
                 svcRoute.Credentials = new System.Net.NetworkCredential(tbxUsernameRoute.Text, tbxPasswordRoute.Text);
                 svcLocate.Credentials = new System.Net.NetworkCredential(tbxUsernameLocate.Text, tbxPasswordLocate.Text);
 
-                // The waypoint list is built from the form only while it is empty. Once filled,
-                // later clicks reuse the same list, so edits to the start, via, ferry and
-                // destination fields are ignored until something empties it again.
+                // The waypoint list is emptied and built anew from the form on every click, so
+                // edits to the start, via, ferry and destination fields reach the next request.
+                lstWaypointDesc.Clear();
                 if (lstWaypointDesc.Count == 0)
                 {
                     wpdStart.wrappedCoords[0].point.x = Convert.ToDouble(tbxStartX.Text);
                     wpdStart.wrappedCoords[0].point.y = Convert.ToDouble(tbxStartY.Text);
-                    // Heading is set only when text is present. An earlier heading and its
-                    // Specified flag stay on the object when the box is later cleared.
+                    // Heading is set only when text is present. When the box is later cleared,
+                    // the Specified flag is cleared, so an earlier heading is not sent again.
                     if (tbxStartHeading.Text != "")
                     {
                         wpdStart.headingSpecified = tbxStartHeading.Text != "";
                         wpdStart.heading = Convert.ToInt32(tbxStartHeading.Text);
                     }
+                    else wpdStart.headingSpecified = false;
                     wpdStart.linkType = (LinkType)Enum.Parse(typeof(LinkType), cboLinkTypeStart.SelectedItem.ToString());
                     wpdDestination.wrappedCoords[0].point.x = Convert.ToDouble(tbxDestX.Text);
                     wpdDestination.wrappedCoords[0].point.y = Convert.ToDouble(tbxDestY.Text);
@@ -59,6 +60,7 @@ namespace xRouteToll
                         wpdDestination.headingSpecified = tbxDestHeading.Text != "";
                         wpdDestination.heading = Convert.ToInt32(tbxDestHeading.Text);
                     }
+                    else wpdDestination.headingSpecified = false;
                     wpdDestination.linkType = (LinkType)Enum.Parse(typeof(LinkType), cboLinkTypeDest.SelectedItem.ToString());
                     lstWaypointDesc.Add(wpdStart);
                     if (tbxViaX.Text != "" && tbxViaY.Text != "")
@@ -249,6 +251,7 @@ namespace xRouteToll
                     rlo.manoeuvreGroupRatioSpecified = true;
                     rlo.manoeuvreGroupRatio = Convert.ToDouble(tbxManoeuvreGroupsRatio.Text);
                 }
+                else rlo.manoeuvreGroupRatioSpecified = false;
                 rlo.texts = lbxResultListOptions.SelectedItems.Contains(MyResultListOptions.Texts);
                 rlo.nodes = lbxResultListOptions.SelectedItems.Contains(MyResultListOptions.Nodes);
                 rlo.dynamicInfo = lbxResultListOptions.SelectedItems.Contains(MyResultListOptions.DynamicInfo);
@@ -328,6 +331,7 @@ namespace xRouteToll
                     // yields ["1", "2"]. A part without a colon throws.
                     countryInfoVehicleOptions.wrappedTollScenarios = tollScenSet.Select(line => new TollScenario { tollScenario = line.Split(';').Select(value => value.Split(':')[1]).ToArray() }).ToArray();
                 }
+                else countryInfoVehicleOptions.wrappedTollScenarios = null;
 
                 countryInfoVehicleOptions.waypointIndexInTollCostInfoSpecified = true;
                 countryInfoVehicleOptions.waypointIndexInTollCostInfo = true;
@@ -342,6 +346,7 @@ namespace xRouteToll
                 // Index 0 of the emission combo box means no emission level is requested. Any
                 // other item is cast straight to EmissionLevel.
                 if (cboEmissionLevel.SelectedIndex > 0) rlo.emissions = new EmissionType { emissionLevel = (EmissionLevel)cboEmissionLevel.SelectedItem };
+                else rlo.emissions = null;
                 // Any selection, including index 0, sends an HBEFA version.
                 if (cboHBEFAVersion.SelectedIndex >= 0)
                 {
@@ -751,6 +756,7 @@ namespace xRouteToll
                     }
                 }
                 else dgvSegments.DataSource = null;
+                dgvTexts.Rows.Clear();
                 if (tour.route.wrappedTexts != null)
                 {
                     for (int i = 0; i < tour.route.wrappedTexts.Length; i++) dgvTexts.Rows.Add(new string[] { i.ToString(), tour.route.wrappedTexts[i] });
@@ -1454,13 +1460,13 @@ namespace xRouteToll
                     else if (cen.actualFuelConsumption.GetType() == typeof(CENEmissions2012))
                     {
                         var scenarios = new CENEmissions2012[] { (CENEmissions2012)cen.vehicleSpecific, (CENEmissions2012)cen.fleetSpecific, (CENEmissions2012)cen.routeSpecific, (CENEmissions2012)cen.actualFuelConsumption, (CENEmissions2012)cen.basedOnHBEFA };
-                        dgvCENEmissionScenarios.Rows.Add(new object[] { "energyUseTank2Wheel [MJ]", scenarios[0].energyUseTank2Wheel, scenarios[1].energyUseTank2Wheel, scenarios[2].energyUseTank2Wheel, scenarios[3].energyUseTank2Wheel, scenarios[4].energyUseTank2Wheel });
-                        dgvCENEmissionScenarios.Rows.Add(new object[] { "energyUseWell2Wheel [MJ]", scenarios[0].energyUseWell2Wheel, scenarios[1].energyUseWell2Wheel, scenarios[2].energyUseWell2Wheel, scenarios[3].energyUseWell2Wheel, scenarios[4].energyUseWell2Wheel });
-                        dgvCENEmissionScenarios.Rows.Add(new object[] { "energyUseWell2Tank [MJ]", scenarios[0].energyUseWell2Tank, scenarios[1].energyUseWell2Tank, scenarios[2].energyUseWell2Tank, scenarios[3].energyUseWell2Tank, scenarios[4].energyUseWell2Tank });
-                        dgvCENEmissionScenarios.Rows.Add(new object[] { "co2eTank2Wheel [kg]", scenarios[0].co2eTank2Wheel, scenarios[1].co2eTank2Wheel, scenarios[2].co2eTank2Wheel, scenarios[3].co2eTank2Wheel, scenarios[4].co2eTank2Wheel });
-                        dgvCENEmissionScenarios.Rows.Add(new object[] { "co2eWell2Tank [kg]", scenarios[0].co2eWell2Tank, scenarios[1].co2eWell2Tank, scenarios[2].co2eWell2Tank, scenarios[3].co2eWell2Tank, scenarios[4].co2eWell2Tank });
-                        dgvCENEmissionScenarios.Rows.Add(new object[] { "co2eWell2Wheel [kg]", scenarios[0].co2eWell2Wheel, scenarios[1].co2eWell2Wheel, scenarios[2].co2eWell2Wheel, scenarios[3].co2eWell2Wheel, scenarios[4].co2eWell2Wheel });
-                        dgvCENEmissionScenarios.Rows.Add(new object[] { "fuelConsumption [kg]", scenarios[0].fuelConsumption, scenarios[1].fuelConsumption, scenarios[2].fuelConsumption, scenarios[3].fuelConsumption, scenarios[4].fuelConsumption });
+                        dgvCENEmissionScenarios.Rows.Add(new object[] { "energyUseTank2Wheel [MJ]", displayCen(scenarios[0].energyUseTank2Wheel), displayCen(scenarios[1].energyUseTank2Wheel), displayCen(scenarios[2].energyUseTank2Wheel), displayCen(scenarios[3].energyUseTank2Wheel), displayCen(scenarios[4].energyUseTank2Wheel) });
+                        dgvCENEmissionScenarios.Rows.Add(new object[] { "energyUseWell2Wheel [MJ]", displayCen(scenarios[0].energyUseWell2Wheel), displayCen(scenarios[1].energyUseWell2Wheel), displayCen(scenarios[2].energyUseWell2Wheel), displayCen(scenarios[3].energyUseWell2Wheel), displayCen(scenarios[4].energyUseWell2Wheel) });
+                        dgvCENEmissionScenarios.Rows.Add(new object[] { "energyUseWell2Tank [MJ]", displayCen(scenarios[0].energyUseWell2Tank), displayCen(scenarios[1].energyUseWell2Tank), displayCen(scenarios[2].energyUseWell2Tank), displayCen(scenarios[3].energyUseWell2Tank), displayCen(scenarios[4].energyUseWell2Tank) });
+                        dgvCENEmissionScenarios.Rows.Add(new object[] { "co2eTank2Wheel [kg]", displayCen(scenarios[0].co2eTank2Wheel), displayCen(scenarios[1].co2eTank2Wheel), displayCen(scenarios[2].co2eTank2Wheel), displayCen(scenarios[3].co2eTank2Wheel), displayCen(scenarios[4].co2eTank2Wheel) });
+                        dgvCENEmissionScenarios.Rows.Add(new object[] { "co2eWell2Tank [kg]", displayCen(scenarios[0].co2eWell2Tank), displayCen(scenarios[1].co2eWell2Tank), displayCen(scenarios[2].co2eWell2Tank), displayCen(scenarios[3].co2eWell2Tank), displayCen(scenarios[4].co2eWell2Tank) });
+                        dgvCENEmissionScenarios.Rows.Add(new object[] { "co2eWell2Wheel [kg]", displayCen(scenarios[0].co2eWell2Wheel), displayCen(scenarios[1].co2eWell2Wheel), displayCen(scenarios[2].co2eWell2Wheel), displayCen(scenarios[3].co2eWell2Wheel), displayCen(scenarios[4].co2eWell2Wheel) });
+                        dgvCENEmissionScenarios.Rows.Add(new object[] { "fuelConsumption [kg]", displayCen(scenarios[0].fuelConsumption), displayCen(scenarios[1].fuelConsumption), displayCen(scenarios[2].fuelConsumption), displayCen(scenarios[3].fuelConsumption), displayCen(scenarios[4].fuelConsumption) });
                     }
                     else if (cen.actualFuelConsumption.GetType() == typeof(CO2DecreeFrance2011))
                     {

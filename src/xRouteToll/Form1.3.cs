@@ -64,7 +64,7 @@ namespace xRouteToll
             }
 
             chartGantt.Series.First().Points.Clear();
-            if (tour.wrappedTimeEvents != null)
+            if (tour.wrappedTimeEvents != null && tour.wrappedTimeEvents.Length > 0)
             {
                 // Min and Max over the events set the visible time span, so the axis runs from the
                 // earliest start to the latest start plus period; with events at 100 (period 50)

@@ -361,8 +361,9 @@ namespace xRouteToll
 							{
 								routeListSegment = exRoute.route.wrappedSegments[tollCostInfo.tollStationTo.routeListIndex];
 								// The To marker sits at the point just past the station segment's
-								// own points, which is the first point of the following segment.
-								firstPolyIdx = routeListSegment.firstPolyIdx + routeListSegment.polyC;
+								// own points, which is the first point of the following segment;
+								// past the last segment it is the route's last point.
+								firstPolyIdx = Math.Min(routeListSegment.firstPolyIdx + routeListSegment.polyC, exRoute.route.polygon.lineString.wrappedPoints.Length - 1);
 								XServer.Bitmap item2 = new XServer.Bitmap
 								{
 									descr = "To: " + tollCostInfo.tollStationTo.ToString(),
@@ -395,8 +396,8 @@ namespace xRouteToll
 
 		/// <summary>
 		/// This is the shape-layer counterpart of getTollSectionLayer, with richer tooltips. It
-		/// returns null under the same condition. Unlike that method, the station indexes are used
-		/// here without a range check.
+		/// returns null under the same condition. As there, a station index outside the segment
+		/// array yields no marker for that end.
 		/// </summary>
 		private ShapeLayer getTollSectionLayerNew(ExtendedRoute exRoute, string spatialReferenceId)
 		{
@@ -427,8 +428,7 @@ namespace xRouteToll
 						}
 
 						int routeListIndex = tollCostInfo.tollStationFrom.routeListIndex;
-						XServer.RouteListSegment routeListSegment = exRoute.route.wrappedSegments[routeListIndex];
-						int firstPolyIdx = routeListSegment.firstPolyIdx;
+						bool hasFrom = 0 <= routeListIndex && routeListIndex < exRoute.route.wrappedSegments.Length;
 						string text = "From = " + tollCostInfo.tollStationFrom.ToString();
 						text = text + "\r\nSection = " + tollCostInfo.tollSectionID;
 						
@@ -466,13 +466,22 @@ namespace xRouteToll
 							Width = 15.0,
 							Height = 15.0
 						};
-						XServer.PlainPoint tsFrom2 = exRoute.route.polygon.lineString.wrappedPoints[firstPolyIdx];
-						ShapeCanvas.SetLocation(symbol, tsFrom2.ToPoint());
-						shapeLayer2.Shapes.Add(symbol);
+						if (hasFrom)
+						{
+							XServer.RouteListSegment routeListSegment = exRoute.route.wrappedSegments[routeListIndex];
+							int firstPolyIdx = routeListSegment.firstPolyIdx;
+							XServer.PlainPoint tsFrom2 = exRoute.route.polygon.lineString.wrappedPoints[firstPolyIdx];
+							ShapeCanvas.SetLocation(symbol, tsFrom2.ToPoint());
+							shapeLayer2.Shapes.Add(symbol);
+						}
 						// The To marker is placed on the last point of the segment before
 						// tollStationTo's segment. This lands on the same spot that
 						// getTollSectionLayer reaches by firstPolyIdx + polyC.
 						int routeListIndex2 = tollCostInfo.tollStationTo.routeListIndex - 1;
+						if (routeListIndex2 < 0 || routeListIndex2 >= exRoute.route.wrappedSegments.Length)
+						{
+							continue;
+						}
 						XServer.RouteListSegment routeListSegment2 = exRoute.route.wrappedSegments[routeListIndex2];
 						int num = routeListSegment2.firstPolyIdx + routeListSegment2.polyC - 1;
 						string text3 = "To: " + $"{tollCostInfo.tollStationTo}";

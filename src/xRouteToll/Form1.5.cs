@@ -49,10 +49,10 @@ namespace xRouteToll
                     // The ferry polyline runs from the first polygon point of the segment before
                     // the manoeuvre to the last point of the segment after it.
                     int startFerryIndex = route.wrappedSegments[item.predSegmentIdx].firstPolyIdx;
-                    // The last index is firstPolyIdx + nodeC - 1. With firstPolyIdx 40 and nodeC 3
+                    // The last index is firstPolyIdx + polyC - 1. With firstPolyIdx 40 and polyC 3
                     // the span ends at point 42. The loop below includes it.
                     int endFerryIndex = route.wrappedSegments[item.succSegmentIdx].firstPolyIdx
-                        + route.wrappedSegments[item.succSegmentIdx].nodeC - 1;
+                        + route.wrappedSegments[item.succSegmentIdx].polyC - 1;
                     for (int j = startFerryIndex; j <= endFerryIndex; j++) { polyPoints.Add(route.polygon.lineString.wrappedPoints[j]); }
                     XServer.LineString linestring = new XServer.LineString() { lineString = new XServer.PlainLineString() { wrappedPoints = polyPoints.ToArray() } };
                     ferries.Add(linestring);
@@ -271,7 +271,7 @@ namespace xRouteToll
                     if (rls.streetNameIdx >= 0 && hasTexts) tooltip.Add("streetName = '" + tour.route.wrappedTexts[rls.streetNameIdx] + "'");
                     if (rls.dirInfoIdx >= 0 && hasTexts) tooltip.Add("dirInfo = '" + tour.route.wrappedTexts[rls.dirInfoIdx] + "'");
 
-                    tooltip.AddRange(rls.segmentAttr.getTooltip());
+                    if (sa != null) tooltip.AddRange(rls.segmentAttr.getTooltip());
 
                     string ttip = string.Join("\r\n", tooltip.ToArray());
                     // Coral marks a non-empty additionalRE and Chartreuse marks everything else.
@@ -347,7 +347,7 @@ namespace xRouteToll
             int indexTollCostInfo = 0;
             dgvTollCostInfo.DataSource = 
             (
-                country.wrappedTollCostInfos.Select(tci=> 
+                (country.wrappedTollCostInfos ?? new XServer.TollCostInfo[0]).Select(tci=> 
                 new { 
                     index=indexTollCostInfo++,
                     time = tci.tollStationFrom.time,
@@ -565,19 +565,19 @@ namespace xRouteToll
                 XServer.FindAddressByTextResult resultAddressStart = svcLocate.findAddressByText(tbxAddressStart.Text, tbxCountryStart.Text, null, null, null, callerContext);
                 XServer.ResultAddress[] resultsStart = resultAddressStart.wrappedResultList;
                 dgvWaypointStart.DataSource = (resultsStart != null) ? resultsStart : null;
-                this.lbxResultAddressStart.Items.AddRange(resultsStart);
+                if (resultsStart != null) this.lbxResultAddressStart.Items.AddRange(resultsStart);
 
                 lbxResultAddressVia.Items.Clear();
                 XServer.FindAddressByTextResult resultAddressVia = svcLocate.findAddressByText(tbxAddressVia.Text, tbxCountryVia.Text, null, null, null, callerContext);
                 XServer.ResultAddress[] resultsVia = resultAddressVia.wrappedResultList;
                 dgvWaypointVVia.DataSource = (resultsVia != null) ? resultsVia : null;
-                this.lbxResultAddressVia.Items.AddRange(resultsVia);
+                if (resultsVia != null) this.lbxResultAddressVia.Items.AddRange(resultsVia);
 
                 lbxResultAddressDestination.Items.Clear();
                 XServer.FindAddressByTextResult resultAddressDestination = svcLocate.findAddressByText(tbxAddressDestination.Text, tbxCountryDestination.Text, null, null, null, callerContext);
                 XServer.ResultAddress[] resultsDestination = resultAddressDestination.wrappedResultList;
                 dgvWaypointDestination.DataSource = (resultsDestination != null) ? resultsDestination : null;
-                this.lbxResultAddressDestination.Items.AddRange(resultsDestination);
+                if (resultsDestination != null) this.lbxResultAddressDestination.Items.AddRange(resultsDestination);
             }
             catch (Exception ex)
             {
