@@ -7,12 +7,12 @@ namespace xRouteToll
     /// Row of the segment table (the type arguments in the order of its columns); the filters read
     /// additionalRE (8th), FeatureDescriptions (47th) and violations (48th).
     /// </summary>
-    class q<
+    class SegmentRow<
         T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, T15, T16, T17, T18, T19, T20, T21, T22, T23,
         T24, T25, T26, T27, T28, T29, T30, T31, T32, T33, T34, T35, T36, T37, T38, T39, T40, T41, T42, T43, T44, T45,
         T46, T47, T48>
     {
-        public q(
+        public SegmentRow(
             T1 v1, T2 v2, T3 v3, T4 v4, T5 v5, T6 v6, T7 v7, T8 v8, T9 v9, T10 v10, T11 v11, T12 v12, T13 v13,
             T14 v14, T15 v15, T16 v16, T17 v17, T18 v18, T19 v19, T20 v20, T21 v21, T22 v22, T23 v23, T24 v24,
             T25 v25, T26 v26, T27 v27, T28 v28, T29 v29, T30 v30, T31 v31, T32 v32, T33 v33, T34 v34, T35 v35,
@@ -45,11 +45,11 @@ namespace xRouteToll
     /// <summary>
     /// Row of the waypoint table built by ToWayPointRow.
     /// </summary>
-    class ax<
+    class WayPointRow<
         T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, T15, T16, T17, T18, T19, T20, T21, T22, T23,
         T24, T25, T26>
     {
-        public ax(
+        public WayPointRow(
             T1 v1, T2 v2, T3 v3, T4 v4, T5 v5, T6 v6, T7 v7, T8 v8, T9 v9, T10 v10, T11 v11, T12 v12, T13 v13,
             T14 v14, T15 v15, T16 v16, T17 v17, T18 v18, T19 v19, T20 v20, T21 v21, T22 v22, T23 v23, T24 v24,
             T25 v25, T26 v26)
@@ -71,9 +71,9 @@ namespace xRouteToll
     /// <summary>
     /// Row of CENEmissions2011 values built by ToCENEmissions2011Row.
     /// </summary>
-    class az<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, T15, T16, T17, T18, T19, T20>
+    class CENEmissions2011Row<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, T15, T16, T17, T18, T19, T20>
     {
-        public az(
+        public CENEmissions2011Row(
             T1 v1, T2 v2, T3 v3, T4 v4, T5 v5, T6 v6, T7 v7, T8 v8, T9 v9, T10 v10, T11 v11, T12 v12, T13 v13,
             T14 v14, T15 v15, T16 v16, T17 v17, T18 v18, T19 v19, T20 v20)
         {
@@ -91,11 +91,11 @@ namespace xRouteToll
     /// <summary>
     /// Row of CENEmissions2012 values built by ToCENEmissions2012Row.
     /// </summary>
-    class ba<
+    class CENEmissions2012Row<
         T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, T15, T16, T17, T18, T19, T20, T21, T22, T23,
         T24, T25, T26, T27, T28, T29, T30, T31, T32, T33, T34, T35>
     {
-        public ba(
+        public CENEmissions2012Row(
             T1 v1, T2 v2, T3 v3, T4 v4, T5 v5, T6 v6, T7 v7, T8 v8, T9 v9, T10 v10, T11 v11, T12 v12, T13 v13,
             T14 v14, T15 v15, T16 v16, T17 v17, T18 v18, T19 v19, T20 v20, T21 v21, T22 v22, T23 v23, T24 v24,
             T25 v25, T26 v26, T27 v27, T28 v28, T29 v29, T30 v30, T31 v31, T32 v32, T33 v33, T34 v34, T35 v35)
@@ -120,9 +120,9 @@ namespace xRouteToll
     /// <summary>
     /// Row of CO2DecreeFrance2011 values built by ToCO2DecreeFrance2011Row.
     /// </summary>
-    class bb<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10>
+    class CO2DecreeFrance2011Row<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10>
     {
-        public bb(
+        public CO2DecreeFrance2011Row(
             T1 v1, T2 v2, T3 v3, T4 v4, T5 v5, T6 v6, T7 v7, T8 v8, T9 v9, T10 v10)
         {
             Item1 = v1; Item2 = v2; Item3 = v3; Item4 = v4; Item5 = v5; Item6 = v6; Item7 = v7; Item8 = v8;
@@ -134,11 +134,11 @@ namespace xRouteToll
     }
 
     /// <summary>
-    /// Row of CO2EDecreeFrance2017 values built by ToCO2EDecreeFrance2017Row; the same ten values as bb.
+    /// Row of CO2EDecreeFrance2017 values built by ToCO2EDecreeFrance2017Row; the same ten values as CO2DecreeFrance2011Row.
     /// </summary>
-    class bc<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10> : bb<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10>
+    class CO2EDecreeFrance2017Row<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10> : CO2DecreeFrance2011Row<T1, T2, T3, T4, T5, T6, T7, T8, T9, T10>
     {
-        public bc(
+        public CO2EDecreeFrance2017Row(
             T1 v1, T2 v2, T3 v3, T4 v4, T5 v5, T6 v6, T7 v7, T8 v8, T9 v9, T10 v10)
             : base(v1, v2, v3, v4, v5, v6, v7, v8, v9, v10)
         {
@@ -146,15 +146,15 @@ namespace xRouteToll
     }
 
     /// <summary>
-    /// Row of AustraliaNGA2011 values built by ToAustraliaNGA2011Row; the same 35 values as ba.
+    /// Row of AustraliaNGA2011 values built by ToAustraliaNGA2011Row; the same 35 values as CENEmissions2012Row.
     /// </summary>
-    class bd<
+    class AustraliaNGA2011Row<
         T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, T15, T16, T17, T18, T19, T20, T21, T22, T23,
-        T24, T25, T26, T27, T28, T29, T30, T31, T32, T33, T34, T35> : ba<
+        T24, T25, T26, T27, T28, T29, T30, T31, T32, T33, T34, T35> : CENEmissions2012Row<
         T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, T15, T16, T17, T18, T19, T20, T21, T22, T23,
         T24, T25, T26, T27, T28, T29, T30, T31, T32, T33, T34, T35>
     {
-        public bd(
+        public AustraliaNGA2011Row(
             T1 v1, T2 v2, T3 v3, T4 v4, T5 v5, T6 v6, T7 v7, T8 v8, T9 v9, T10 v10, T11 v11, T12 v12, T13 v13,
             T14 v14, T15 v15, T16 v16, T17 v17, T18 v18, T19 v19, T20 v20, T21 v21, T22 v22, T23 v23, T24 v24,
             T25 v25, T26 v26, T27 v27, T28 v28, T29 v29, T30 v30, T31 v31, T32 v32, T33 v33, T34 v34, T35 v35)
@@ -167,11 +167,11 @@ namespace xRouteToll
     /// <summary>
     /// Row of UKDefra2014 values built by ToUKDefra2014Row.
     /// </summary>
-    class be<
+    class UKDefra2014Row<
         T1, T2, T3, T4, T5, T6, T7, T8, T9, T10, T11, T12, T13, T14, T15, T16, T17, T18, T19, T20, T21, T22, T23,
         T24, T25, T26, T27, T28, T29, T30>
     {
-        public be(
+        public UKDefra2014Row(
             T1 v1, T2 v2, T3 v3, T4 v4, T5 v5, T6 v6, T7 v7, T8 v8, T9 v9, T10 v10, T11 v11, T12 v12, T13 v13,
             T14 v14, T15 v15, T16 v16, T17 v17, T18 v18, T19 v19, T20 v20, T21 v21, T22 v22, T23 v23, T24 v24,
             T25 v25, T26 v26, T27 v27, T28 v28, T29 v29, T30 v30)

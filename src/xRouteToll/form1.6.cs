@@ -33,19 +33,19 @@ namespace xRouteToll
         /// still counts as a match. The three filters are independent, so a caller that combines
         /// them with AND keeps only the rows that satisfy every checked box.
         /// </summary>
-        private bool IsAdditionalREFilterMatch(q<int, int, int, double, int, int, DateTime, string, string, string, String, String, String, NetworkClass, NormSpeed, SpeedLimits, int, int, String, BrunnelCode, bool, bool, bool, bool, bool, bool, bool, bool, bool, bool, string, string, bool, string, int, string, double, double, double, int, int, int, int, int, int, int, String, String> s1) => !cbxFilter_Additional_RE.Checked || (s1.additionalRE != "" && s1.additionalRE != null);
+        private bool IsAdditionalREFilterMatch(SegmentRow<int, int, int, double, int, int, DateTime, string, string, string, String, String, String, NetworkClass, NormSpeed, SpeedLimits, int, int, String, BrunnelCode, bool, bool, bool, bool, bool, bool, bool, bool, bool, bool, string, string, bool, string, int, string, double, double, double, int, int, int, int, int, int, int, String, String> s1) => !cbxFilter_Additional_RE.Checked || (s1.additionalRE != "" && s1.additionalRE != null);
 
 
         /// <summary>
         /// Same rule as the filter above, applied to the feature descriptions text.
         /// </summary>
-        private bool IsFeatureDescriptionsFilterMatch(q<int, int, int, double, int, int, DateTime, string, string, string, String, String, String, NetworkClass, NormSpeed, SpeedLimits, int, int, String, BrunnelCode, bool, bool, bool, bool, bool, bool, bool, bool, bool, bool, string, string, bool, string, int, string, double, double, double, int, int, int, int, int, int, int, String, String> s2) => (!cbxFilter_FeatureDescriptions.Checked || (s2.FeatureDescriptions != "" && s2.FeatureDescriptions != null));
+        private bool IsFeatureDescriptionsFilterMatch(SegmentRow<int, int, int, double, int, int, DateTime, string, string, string, String, String, String, NetworkClass, NormSpeed, SpeedLimits, int, int, String, BrunnelCode, bool, bool, bool, bool, bool, bool, bool, bool, bool, bool, string, string, bool, string, int, string, double, double, double, int, int, int, int, int, int, int, String, String> s2) => (!cbxFilter_FeatureDescriptions.Checked || (s2.FeatureDescriptions != "" && s2.FeatureDescriptions != null));
 
 
         /// <summary>
         /// Same rule, applied to the violations text.
         /// </summary>
-        private bool IsViolationsFilterMatch(q<int, int, int, double, int, int, DateTime, string, string, string, String, String, String, NetworkClass, NormSpeed, SpeedLimits, int, int, String, BrunnelCode, bool, bool, bool, bool, bool, bool, bool, bool, bool, bool, string, string, bool, string, int, string, double, double, double, int, int, int, int, int, int, int, String, String> s3) => (!cbxFilter_Violations.Checked || (s3.violations != "" && s3.violations != null));
+        private bool IsViolationsFilterMatch(SegmentRow<int, int, int, double, int, int, DateTime, string, string, string, String, String, String, NetworkClass, NormSpeed, SpeedLimits, int, int, String, BrunnelCode, bool, bool, bool, bool, bool, bool, bool, bool, bool, bool, string, string, bool, string, int, string, double, double, double, int, int, int, int, int, int, int, String, String> s3) => (!cbxFilter_Violations.Checked || (s3.violations != "" && s3.violations != null));
 
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace xRouteToll
         /// the linking, exit angle, turn and manoeuvre fields, so a waypoint that is not an
         /// ExtWayPoint throws InvalidCastException instead of yielding a row with blanks.
         /// </summary>
-        private ax<int, int, int, DateTime, string, int, double, double, double, double, int, int, int, int, int, WayPointType, int, int, int, int, int, TurnOrient, TurnWeight, ManoeuvreType, string, string> ToWayPointRow(WayPoint waypoint, int i) => new ax<int, int, int, DateTime, string, int, double, double, double, double, int, int, int, int, int, WayPointType, int, int, int, int, int, TurnOrient, TurnWeight, ManoeuvreType, string, string>(
+        private WayPointRow<int, int, int, DateTime, string, int, double, double, double, double, int, int, int, int, int, WayPointType, int, int, int, int, int, TurnOrient, TurnWeight, ManoeuvreType, string, string> ToWayPointRow(WayPoint waypoint, int i) => new WayPointRow<int, int, int, DateTime, string, int, double, double, double, double, int, int, int, int, int, WayPointType, int, int, int, int, int, TurnOrient, TurnWeight, ManoeuvreType, string, string>(
                               i,
                               waypoint.accDist, waypoint.accTime, getStartTime().AddSeconds(waypoint.accTime),
                               waypoint.countryCode, waypoint.iuCode, waypoint.locationCoord.point.x, waypoint.locationCoord.point.y, waypoint.matchCoord.point.x, waypoint.matchCoord.point.y,
@@ -72,7 +72,7 @@ namespace xRouteToll
         /// The order of the arguments sets the column order, and the grid columns have to follow
         /// it.
         /// </summary>
-        private az<string,string,string,string,string,string,string,string,string,string, string,string,string,string,string,string,string,string,string,string> ToCENEmissions2011Row(RouteListSegment segment) => new az<string,string,string,string,string,string,string,string,string,string, string,string,string,string,string,string,string,string,string,string>(
+        private CENEmissions2011Row<string,string,string,string,string,string,string,string,string,string, string,string,string,string,string,string,string,string,string,string> ToCENEmissions2011Row(RouteListSegment segment) => new CENEmissions2011Row<string,string,string,string,string,string,string,string,string,string, string,string,string,string,string,string,string,string,string,string>(
                     displayCen(((CENEmissions2011)segment.cenEmissions.vehicleSpecific).energyUseTank2Wheel),
                     displayCen(((CENEmissions2011)segment.cenEmissions.vehicleSpecific).energyUseWell2Wheel),
                     displayCen(((CENEmissions2011)segment.cenEmissions.vehicleSpecific)   .co2Tank2Wheel),
@@ -100,7 +100,7 @@ namespace xRouteToll
         /// seven values give 35 columns. Adding a value means inserting it in the same place in all
         /// five groups.
         /// </summary>
-        private ba<string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string, string,string,string,string,string,string,string> ToCENEmissions2012Row(RouteListSegment segment) => new ba<string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string, string,string,string,string,string,string,string>(
+        private CENEmissions2012Row<string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string, string,string,string,string,string,string,string> ToCENEmissions2012Row(RouteListSegment segment) => new CENEmissions2012Row<string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string, string,string,string,string,string,string,string>(
                     displayCen(((CENEmissions2012)segment.cenEmissions.vehicleSpecific).energyUseTank2Wheel),
                     displayCen(((CENEmissions2012)segment.cenEmissions.vehicleSpecific).energyUseWell2Wheel),
                     displayCen(((CENEmissions2012)segment.cenEmissions.vehicleSpecific)   .energyUseWell2Tank),
@@ -143,7 +143,7 @@ namespace xRouteToll
         /// Both French decree rows have only two values per group, well-to-wheel and well-to-tank,
         /// giving 5 × 2 = 10 columns.
         /// </summary>
-        private bb<string,string,string,string,string,string,string,string,string,string> ToCO2DecreeFrance2011Row(RouteListSegment segment) => new bb<string, string, string, string, string, string, string, string, string, string>(
+        private CO2DecreeFrance2011Row<string,string,string,string,string,string,string,string,string,string> ToCO2DecreeFrance2011Row(RouteListSegment segment) => new CO2DecreeFrance2011Row<string, string, string, string, string, string, string, string, string, string>(
                     displayCen(((CO2DecreeFrance2011)     segment.cenEmissions.vehicleSpecific).co2Well2Wheel),
                     displayCen(((CO2DecreeFrance2011)     segment.cenEmissions.vehicleSpecific).co2Well2Tank),
                     displayCen(((CO2DecreeFrance2011)       segment.cenEmissions.fleetSpecific).co2Well2Wheel),
@@ -159,7 +159,7 @@ namespace xRouteToll
         /// <summary>
         /// Same 10-column layout as the 2011 decree, but it uses the CO2e fields instead of CO2.
         /// </summary>
-        private bc<string,string,string,string,string,string,string,string,string,string> ToCO2EDecreeFrance2017Row(RouteListSegment segment) => new bc<string, string, string, string, string, string, string, string, string, string>(
+        private CO2EDecreeFrance2017Row<string,string,string,string,string,string,string,string,string,string> ToCO2EDecreeFrance2017Row(RouteListSegment segment) => new CO2EDecreeFrance2017Row<string, string, string, string, string, string, string, string, string, string>(
                     displayCen(((CO2EDecreeFrance2017)    segment.cenEmissions.vehicleSpecific).co2eWell2Wheel),
                     displayCen(((CO2EDecreeFrance2017)    segment.cenEmissions.vehicleSpecific) .co2eWell2Tank),
                     displayCen(((CO2EDecreeFrance2017)      segment.cenEmissions.fleetSpecific).co2eWell2Wheel),
@@ -178,7 +178,7 @@ namespace xRouteToll
         /// as the 2012 CEN row but in a different column meaning, so the two grids cannot share
         /// columns.
         /// </summary>
-        private bd<string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string> ToAustraliaNGA2011Row(RouteListSegment segment) => new bd<string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string>(
+        private AustraliaNGA2011Row<string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string> ToAustraliaNGA2011Row(RouteListSegment segment) => new AustraliaNGA2011Row<string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string, string>(
                     displayCen(((AustraliaNGA2011)segment.cenEmissions.vehicleSpecific).energyUseTank2Wheel),
                     displayCen(((AustraliaNGA2011)segment.cenEmissions.vehicleSpecific)  .co2eWell2Tank),
                     displayCen(((AustraliaNGA2011)segment.cenEmissions.vehicleSpecific) .co2eTank2Wheel),
@@ -220,7 +220,7 @@ namespace xRouteToll
         /// The UK Defra layout has six values per group and no fuel consumption, giving 5 × 6 = 30
         /// columns.
         /// </summary>
-        private be<string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string> ToUKDefra2014Row(RouteListSegment segment) => new be<string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string>(
+        private UKDefra2014Row<string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string> ToUKDefra2014Row(RouteListSegment segment) => new UKDefra2014Row<string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string,string>(
                     displayCen(((UKDefra2014)segment.cenEmissions.vehicleSpecific).energyUseTank2Wheel),
                     displayCen(((UKDefra2014)segment.cenEmissions.vehicleSpecific)  .co2eTank2Wheel),
                     displayCen(((UKDefra2014)segment.cenEmissions.vehicleSpecific) .co2eWell2Wheel),
