@@ -1,6 +1,6 @@
 namespace xRouteToll
 {
-    // Rows that the row builders in form1.6.cs construct: one read-only value per type argument,
+    // Rows that the row builders in Form1.RowBuilders.cs construct: one read-only value per type argument,
     // given to the constructor in the same order.
 
     /// <summary>
