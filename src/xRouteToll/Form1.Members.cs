@@ -39,7 +39,7 @@ namespace xRouteToll
         const string XmlSnippet_NEUTRAL = "<Profile/>";
         #endregion
 
-        #region generation of members
+        #region helpers
         /// <summary>
         /// Fills dictIso3166 from the framework's region data: every specific culture names a
         /// region, and each two-letter region code is taken once with its English name. Regions
@@ -223,6 +223,6 @@ namespace xRouteToll
                 default: return System.Windows.Media.Colors.Gray;
             }
         }//  getTollColor
-        #endregion generation of members
+        #endregion helpers
     }
 }

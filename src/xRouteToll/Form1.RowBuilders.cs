@@ -26,7 +26,7 @@ namespace xRouteToll
 
         #endregion
 
-        #region slots
+        #region row filters and row builders
         /// <summary>
         /// Each filter passes every row while its checkbox is unchecked. When it is checked, only
         /// rows whose text field is neither null nor empty pass. A field that holds only whitespace

@@ -23,10 +23,6 @@ namespace xRouteToll
 {
     public partial class Form1 : Form
     {
-        #region generation of ClickChanged
-        //
-        // ClickChanged
-        //
         private XServer.CustomLayer getFerryLayer(XServer.Route route)
         {
             XServer.CustomLayer ferryLayer
@@ -679,9 +675,8 @@ namespace xRouteToll
             // The round-trip "o" format keeps the local offset and fractional seconds.
             this.tbxSTART_TIME.Text = DateTime.Now.ToString("o");
         }//  labSTART_TIME_Click
-        #endregion generation of ClickChanged
 
-        #region generation of tools
+        #region tools
         //
         // tools
         //
@@ -774,5 +769,5 @@ namespace xRouteToll
             return result;
         }//  getGridLayer
     }//  Form1
-    #endregion generation of tools
+    #endregion tools
 }
