@@ -1275,7 +1275,7 @@ namespace xRouteToll
                         shapeLayers.Add(getSegmentsLayerByDictionary("Violations", srid, tooltipBySegment, getColorDictionary("*", System.Windows.Media.Brushes.Red)));
                         shapeLayers.Add(getRouteLayerNew(tour.route, srid));
                         shapeLayers.Add(getWaypointsLayerNew(wpds, tour.route, srid));
-                        if (tour.route.wrappedBoundingRectangles != null) shapeLayers.Add(getBountingRectanglesNew(tour.route, srid));
+                        if (tour.route.wrappedBoundingRectangles != null) shapeLayers.Add(getBoundingRectanglesNew(tour.route, srid));
                         if (tour.wrappedTimeEvents != null) shapeLayers.Add(getTimeEventsLayerNew(tour, srid));
                         if (tour.route.wrappedManoeuvres != null) shapeLayers.Add(getManoeuvresLayerNew(tour.route, srid));
                         shapeLayers.Add(getNetworkClassLayerNew(tour.route, srid));

@@ -24,45 +24,41 @@ namespace xRouteToll
 		/// tooltipped with its index. Opacity is set from the visibility setting, so a hidden layer
 		/// still exists but draws nothing.
 		/// </summary>
-		private ShapeLayer getBountingRectanglesNew(XServer.Route route, string SpatialReferenceId)
+		private ShapeLayer getBoundingRectanglesNew(XServer.Route route, string SpatialReferenceId)
 		{
 			ShapeLayer shapeLayer = new ShapeLayer("BoundingRectangles") { SpatialReferenceId = SpatialReferenceId };
 			shapeLayer.Priority = Properties.Settings.Default.Priority_BoundingRect;
 			shapeLayer.Opacity = Properties.Settings.Default.Visibility_BoundingRect ? 1.0 : 0.0;
-			ShapeLayer result = shapeLayer;
-			int num = 0;
-			foreach (XServer.BoundingRectangle v in route.wrappedBoundingRectangles)
+			int index = 0;
+			foreach (XServer.BoundingRectangle rect in route.wrappedBoundingRectangles)
 			{
-				XServer.PlainPoint point = v.leftBottom.point;
-				XServer.PlainPoint point2 = v.rightTop.point;
-				double y = v.leftBottom.point.y;
-				double x = v.rightTop.point.x;
-				double y2 = v.rightTop.point.y;
-				double x2 = v.leftBottom.point.x;
+				double bottom = rect.leftBottom.point.y;
+				double right = rect.rightTop.point.x;
+				double top = rect.rightTop.point.y;
+				double left = rect.leftBottom.point.x;
 				// The ring runs left-bottom, left-top, right-top, right-bottom and back to
 				// left-bottom. The fifth point repeats the first so the outline closes. With
 				// corners (1,2) and (5,8) the ring is (1,2),(1,8),(5,8),(5,2),(1,2).
 				System.Windows.Media.PointCollection points = new System.Windows.Media.PointCollection(new System.Windows.Point[5]
 				{
-					new System.Windows.Point(x2, y),
-					new System.Windows.Point(x2, y2),
-					new System.Windows.Point(x, y2),
-					new System.Windows.Point(x, y),
-					new System.Windows.Point(x2, y)
+					new System.Windows.Point(left, bottom),
+					new System.Windows.Point(left, top),
+					new System.Windows.Point(right, top),
+					new System.Windows.Point(right, bottom),
+					new System.Windows.Point(left, bottom)
 				});
 				MapPolygon mapPolygon = new MapPolygon
 				{
-					ToolTip = "boundingRectangle[" + num + "]"
+					ToolTip = "boundingRectangle[" + index + "]"
 				};
 				mapPolygon.Points = points;
 				mapPolygon.Stroke = System.Windows.Media.Brushes.Blue;
 				mapPolygon.Fill = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb(128, 0, 0, 255));
 				mapPolygon.MapStrokeThickness = 2.0;
-				MapPolygon item = mapPolygon;
-				result.Shapes.Add(item);
-				num++;
+				shapeLayer.Shapes.Add(mapPolygon);
+				index++;
 			}
-			return result;
+			return shapeLayer;
 		}
 
 		/// <summary>
@@ -83,28 +79,28 @@ namespace xRouteToll
 				visible = Properties.Settings.Default.Visibility_Toll
 			};
 			bool transparent = Properties.Settings.Default.Transparency_Toll;
-			XServer.Lines lines = new XServer.Lines
+			XServer.Lines tollFreeLines = new XServer.Lines
 			{
 				options = getLineOptions(null, getLinePartOptions(getColor(Properties.Settings.Default.SegmentWithoutTruckToll_Color), visible: true, Properties.Settings.Default.SegmentToll_Width), false, null, transparent)
 			};
-			XServer.Lines lines2 = new XServer.Lines
+			XServer.Lines tollLines = new XServer.Lines
 			{
 				options = getLineOptions(null, getLinePartOptions(getColor(Properties.Settings.Default.SegmentWithTruckToll_Color), visible: true, Properties.Settings.Default.SegmentToll_Width), false, null, transparent)
 			};
-			List<XServer.Bitmap> list = new List<XServer.Bitmap>();
-			int num = 0;
-			List<XServer.LineString> list2 = new List<XServer.LineString>();
-			List<XServer.LineString> list3 = new List<XServer.LineString>();
+			List<XServer.Bitmap> markers = new List<XServer.Bitmap>();
+			int markerIndex = 0;
+			List<XServer.LineString> tollLineStrings = new List<XServer.LineString>();
+			List<XServer.LineString> tollFreeLineStrings = new List<XServer.LineString>();
 			XServer.RouteListSegment rls = route.wrappedSegments[0];
 			// Seeded from the first segment, so the first loop pass always takes the same-state
 			// branch.
-			bool flag = segmentHasToll(rls, segmentAttributes);
+			bool runHasToll = segmentHasToll(rls, segmentAttributes);
 			List<XServer.PlainPoint> pplist = new List<XServer.PlainPoint>();
 
-			foreach (XServer.RouteListSegment item in route.wrappedSegments)
+			foreach (XServer.RouteListSegment segment in route.wrappedSegments)
 			{
-				bool flag2 = segmentHasToll(item, segmentAttributes);
-				if (flag2 == flag)
+				bool hasToll = segmentHasToll(segment, segmentAttributes);
+				if (hasToll == runHasToll)
 				{
 					// Consecutive segments share their boundary point. Dropping the last collected
 					// point before appending the next segment keeps that point from appearing
@@ -117,50 +113,49 @@ namespace xRouteToll
 
 					// Only true on the very first segment, which yields the start marker at
 					// polygon point 0.
-					if (list.Count == 0)
+					if (markers.Count == 0)
 					{
 						XServer.Bitmap bitmap = new XServer.Bitmap();
-						bitmap.descr = $"{num++}";
+						bitmap.descr = $"{markerIndex++}";
 						bitmap.name = "location.bmp";
 						bitmap.position = new XServer.Point
 						{
 							point = route.polygon.lineString.wrappedPoints[0]
 						};
-						list.Add(bitmap);
+						markers.Add(bitmap);
 					}
 				}
 				else
 				{
 					XServer.PlainLineString plainLineString = new XServer.PlainLineString();
 					plainLineString.wrappedPoints = pplist.ToArray();
-					XServer.LineString item2 = new XServer.LineString
+					XServer.LineString runLine = new XServer.LineString
 					{
 						lineString = plainLineString
 					};
 					// The finished run is filed under the state it had, not the new one. Toll runs
-					// go to list2 and toll-free runs go to list3.
-					if (flag)
+					// go to tollLineStrings and toll-free runs go to tollFreeLineStrings.
+					if (runHasToll)
 					{
-						list2.Add(item2);
+						tollLineStrings.Add(runLine);
 					}
 					else
 					{
-						list3.Add(item2);
+						tollFreeLineStrings.Add(runLine);
 					}
 
 					pplist.Clear();
 					XServer.Bitmap bitmap2 = new XServer.Bitmap();
-					bitmap2.descr = $"{num++}";
+					bitmap2.descr = $"{markerIndex++}";
 					bitmap2.name = "location.bmp";
 					bitmap2.position = new XServer.Point();
-					XServer.Bitmap item3 = bitmap2;
-					item3.position.point = route.polygon.lineString.wrappedPoints[item.firstPolyIdx];
-					list.Add(item3);
+					bitmap2.position.point = route.polygon.lineString.wrappedPoints[segment.firstPolyIdx];
+					markers.Add(bitmap2);
 					// From here on the run being collected belongs to the new state.
-					flag = flag2;
+					runHasToll = hasToll;
 				}
 
-				for (int j = item.firstPolyIdx; j < item.firstPolyIdx + item.polyC; j++)
+				for (int j = segment.firstPolyIdx; j < segment.firstPolyIdx + segment.polyC; j++)
 				{
 					pplist.Add(route.polygon.lineString.wrappedPoints[j]);
 				}
@@ -168,40 +163,37 @@ namespace xRouteToll
 			// The last run is never closed inside the loop, so it is flushed here.
 			if (pplist.Count > 0)
 			{
-				XServer.LineString item4 = new XServer.LineString
+				XServer.LineString lastRunLine = new XServer.LineString
 				{
 					lineString = new XServer.PlainLineString()
 				};
-				item4.lineString.wrappedPoints = pplist.ToArray();
-				if (flag)
+				lastRunLine.lineString.wrappedPoints = pplist.ToArray();
+				if (runHasToll)
 				{
-					list2.Add(item4);
+					tollLineStrings.Add(lastRunLine);
 				}
 				else
 				{
-					list3.Add(item4);
+					tollFreeLineStrings.Add(lastRunLine);
 				}
 			}
 			// The end marker is always added, even for a route with a single run, giving at least
 			// two markers.
 			XServer.Bitmap bitmap3 = new XServer.Bitmap();
-			bitmap3.descr = $"{num++}";
+			bitmap3.descr = $"{markerIndex++}";
 			bitmap3.name = "location.bmp";
 			bitmap3.position = new XServer.Point();
-			XServer.Bitmap item5 = bitmap3;
-			item5.position.point = route.polygon.lineString.wrappedPoints[route.polygon.lineString.wrappedPoints.Length - 1];
-			list.Add(item5);
+			bitmap3.position.point = route.polygon.lineString.wrappedPoints[route.polygon.lineString.wrappedPoints.Length - 1];
+			markers.Add(bitmap3);
 			customLayer.wrappedBitmaps = new XServer.Bitmaps[1] { new XServer.Bitmaps() };
-			XServer.Bitmaps bitmaps = customLayer.wrappedBitmaps[0];
-			XServer.BasicBitmap[] bitmaps2 = list.ToArray();
-			bitmaps.wrappedBitmaps = bitmaps2;
-			lines.wrappedLines = list3.ToArray();
-			lines2.wrappedLines = list2.ToArray();
-			List<XServer.Lines> list4 = new List<XServer.Lines>();
+			customLayer.wrappedBitmaps[0].wrappedBitmaps = markers.ToArray();
+			tollFreeLines.wrappedLines = tollFreeLineStrings.ToArray();
+			tollLines.wrappedLines = tollLineStrings.ToArray();
+			List<XServer.Lines> lineGroups = new List<XServer.Lines>();
 			// The toll-free lines are added before the toll lines, in that order.
-			list4.Add(lines);
-			list4.Add(lines2);
-			customLayer.wrappedLines = list4.ToArray();
+			lineGroups.Add(tollFreeLines);
+			lineGroups.Add(tollLines);
+			customLayer.wrappedLines = lineGroups.ToArray();
 			return customLayer;
 		}
 
@@ -217,27 +209,26 @@ namespace xRouteToll
 			ShapeLayer shapeLayer = new ShapeLayer("TollLayer") { SpatialReferenceId = SpatialReferenceId };
 			shapeLayer.Priority = Properties.Settings.Default.Priority_Toll;
 			shapeLayer.Opacity = opacity;
-			ShapeLayer shapeLayer2 = shapeLayer;
 			XServer.Route route = extRoute.route;
-			int num = route.wrappedSegments.Length - 1;
-			bool flag = segmentHasToll(route.wrappedSegments[0]);
-			for (int i = 0; i <= num; )
+			int lastSegmentIdx = route.wrappedSegments.Length - 1;
+			bool runHasToll = segmentHasToll(route.wrappedSegments[0]);
+			for (int i = 0; i <= lastSegmentIdx; )
 			{
 				XServer.RouteListSegment rls = route.wrappedSegments[i];
-				System.Windows.Media.SolidColorBrush solidColorBrush = new System.Windows.Media.SolidColorBrush(flag ? System.Windows.Media.Color.FromRgb(255, 0, 0) : System.Windows.Media.Color.FromRgb(0, 255, 0));
+				System.Windows.Media.SolidColorBrush solidColorBrush = new System.Windows.Media.SolidColorBrush(runHasToll ? System.Windows.Media.Color.FromRgb(255, 0, 0) : System.Windows.Media.Color.FromRgb(0, 255, 0));
 				Crosshair mapShape = new Crosshair
 				{
 					Width = 20.0,
 					Opacity = opacity,
 					BorderBrush = solidColorBrush,
-					ToolTip = "toll=" + flag + " at " + i
+					ToolTip = "toll=" + runHasToll + " at " + i
 				};
 				ShapeCanvas.SetLocation(mapShape, route.polygon.lineString.wrappedPoints[rls.firstPolyIdx].ToPoint());
-				shapeLayer2.Shapes.Add(mapShape);
+				shapeLayer.Shapes.Add(mapShape);
 				int j;
 				// Advances j to the last segment of the current run. It checks j+1 before
 				// stepping, so j never passes the final segment.
-				for (j = i; j < num && flag == segmentHasToll(route.wrappedSegments[j + 1]); j++)
+				for (j = i; j < lastSegmentIdx && runHasToll == segmentHasToll(route.wrappedSegments[j + 1]); j++)
 				{
 				}
 				XServer.RouteListSegment rls2 = route.wrappedSegments[j];
@@ -256,12 +247,11 @@ namespace xRouteToll
 				mapPolyline.Stroke = solidColorBrush;
 				mapPolyline.Opacity = opacity;
 				mapPolyline.StrokeThickness = 5.0;
-				MapPolyline mapElement = mapPolyline;
-				shapeLayer2.Shapes.Add(mapElement);
+				shapeLayer.Shapes.Add(mapPolyline);
 				i = j + 1;
-				flag = !flag;
+				runHasToll = !runHasToll;
 			}
-			return shapeLayer2;
+			return shapeLayer;
 		}
 
 		/// <summary>
@@ -274,7 +264,6 @@ namespace xRouteToll
 			ShapeLayer shapeLayer = new ShapeLayer("TollLayer") { SpatialReferenceId = spatialReferenceId };
 			shapeLayer.Priority = Properties.Settings.Default.Priority_Toll;
 			shapeLayer.Opacity = opacity;
-			ShapeLayer shapeLayer2 = shapeLayer;
 			XServer.Route route = extRoute.route;
 			XServer.PlainPoint[] wrappedPoints = extRoute.route.polygon.lineString.wrappedPoints;
 			System.Windows.Media.SolidColorBrush brush = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Colors.Red);
@@ -282,11 +271,10 @@ namespace xRouteToll
 			for (int i = 0; i < wrappedSegments.Length; i++)
 			{
 				XServer.RouteListSegment rls = wrappedSegments[i];
-				XServer.RouteListSegment mySegment = rls;
-				if (segmentHasToll(mySegment))
+				if (segmentHasToll(rls))
 				{
 					System.Windows.Media.PointCollection pointCollection = new System.Windows.Media.PointCollection();
-					for (int j = mySegment.firstPolyIdx; j <= mySegment.firstPolyIdx + mySegment.polyC - 1; j++)
+					for (int j = rls.firstPolyIdx; j <= rls.firstPolyIdx + rls.polyC - 1; j++)
 					{
 						pointCollection.Add(wrappedPoints[j].ToPoint());
 					}
@@ -296,11 +284,10 @@ namespace xRouteToll
 					mapPolyline.Stroke = brush;
 					mapPolyline.Opacity = opacity;
 					mapPolyline.StrokeThickness = 5.0;
-					MapPolyline mapElement = mapPolyline;
-					shapeLayer2.Shapes.Add(mapElement);
+					shapeLayer.Shapes.Add(mapPolyline);
 				}
 			}
-			return shapeLayer2;
+			return shapeLayer;
 		}
 
 		/// <summary>
@@ -410,7 +397,6 @@ namespace xRouteToll
 				};
 				shapeLayer.Priority = Properties.Settings.Default.Priority_TollSections;
 				shapeLayer.Opacity = ((!Properties.Settings.Default.Visibility_TollSections) ? 0.0 : 1.0);
-				ShapeLayer shapeLayer2 = shapeLayer;
 				CountryInfo[] wrappedCountryInfos = exRoute.wrappedCountryInfos;
 				foreach (CountryInfo countryInfo in wrappedCountryInfos)
 				{
@@ -451,14 +437,11 @@ namespace xRouteToll
 						// The distance value is divided by 1000 for the km display, so 12500 shows
 						// as 12.5 km.
 						text = text + "\r\nDistance = " + tollCostInfo.tollDistance / 1000.0 + " km";
-						XServer.TollCostInfo tci = tollCostInfo;
 						// The price is divided by 100, so 1999 shows as 19.99. The currency name
 						// is used when it is not empty; otherwise the raw currency value is shown.
-						text = text + "\r\nPrice    = " + tollCostInfo.tollPrice / 100.0 + " " + ((tollCostInfo.currencyName != "") ? tci.currencyName : $"{tollCostInfo.currency}");
-						TollStationDescription tollStationFrom;
+						text = text + "\r\nPrice    = " + tollCostInfo.tollPrice / 100.0 + " " + ((tollCostInfo.currencyName != "") ? tollCostInfo.currencyName : $"{tollCostInfo.currency}");
 						text = text + "\r\nType = " + $"{tollCostInfo.tollType}";
-						tollStationFrom = tollCostInfo.tollStationFrom;
-						string text2 = text + "\r\nManoeuvre = " + $"{tollStationFrom.manoeuvreType}";
+						string text2 = text + "\r\nManoeuvre = " + $"{tollCostInfo.tollStationFrom.manoeuvreType}";
 						TriangleUp symbol = new TriangleUp
 						{
 							Color = getTollColor(tollCostInfo.tollType),
@@ -470,9 +453,9 @@ namespace xRouteToll
 						{
 							XServer.RouteListSegment routeListSegment = exRoute.route.wrappedSegments[routeListIndex];
 							int firstPolyIdx = routeListSegment.firstPolyIdx;
-							XServer.PlainPoint tsFrom2 = exRoute.route.polygon.lineString.wrappedPoints[firstPolyIdx];
-							ShapeCanvas.SetLocation(symbol, tsFrom2.ToPoint());
-							shapeLayer2.Shapes.Add(symbol);
+							XServer.PlainPoint fromPoint = exRoute.route.polygon.lineString.wrappedPoints[firstPolyIdx];
+							ShapeCanvas.SetLocation(symbol, fromPoint.ToPoint());
+							shapeLayer.Shapes.Add(symbol);
 						}
 						// The To marker is placed on the last point of the segment before
 						// tollStationTo's segment. This lands on the same spot that
@@ -483,7 +466,7 @@ namespace xRouteToll
 							continue;
 						}
 						XServer.RouteListSegment routeListSegment2 = exRoute.route.wrappedSegments[routeListIndex2];
-						int num = routeListSegment2.firstPolyIdx + routeListSegment2.polyC - 1;
+						int toPolyIdx = routeListSegment2.firstPolyIdx + routeListSegment2.polyC - 1;
 						string text3 = "To: " + $"{tollCostInfo.tollStationTo}";
 						TriangleDown symbol2 = new TriangleDown
 						{
@@ -492,12 +475,12 @@ namespace xRouteToll
 							Width = 10.0,
 							Height = 10.0
 						};
-						XServer.PlainPoint tsTo2 = exRoute.route.polygon.lineString.wrappedPoints[num];
-						ShapeCanvas.SetLocation(symbol2, tsTo2.ToPoint());
-						shapeLayer2.Shapes.Add(symbol2);
+						XServer.PlainPoint toPoint = exRoute.route.polygon.lineString.wrappedPoints[toPolyIdx];
+						ShapeCanvas.SetLocation(symbol2, toPoint.ToPoint());
+						shapeLayer.Shapes.Add(symbol2);
 					}
 				}
-				result = shapeLayer2;
+				result = shapeLayer;
 			}
 			else
 			{
@@ -560,7 +543,6 @@ namespace xRouteToll
 			ShapeLayer shapeLayer = new ShapeLayer("Route") { SpatialReferenceId = SpatialReferenceId };
 			shapeLayer.Priority = Properties.Settings.Default.Priority_Route;
 			shapeLayer.Opacity = ((!Properties.Settings.Default.Visibility_Route) ? 0.0 : 1.0);
-			ShapeLayer shapeLayer2 = shapeLayer;
 			System.Windows.Media.PointCollection pointCollection = new System.Windows.Media.PointCollection();
 			XServer.PlainPoint[] wrappedPoints = route.polygon.lineString.wrappedPoints;
 			foreach (XServer.PlainPoint point in wrappedPoints)
@@ -586,13 +568,12 @@ namespace xRouteToll
 			// Hit testing is off, so the line does not capture mouse input from shapes beneath it.
 			mapPolyline.IsHitTestVisible = false;
 			mapPolyline.ToolTip = "Route";
-			MapPolyline mapPolyline2 = mapPolyline;
 			// The shared animation is retargeted to this newest polyline before the storyboard
 			// starts. It therefore animates only the most recently built route line.
-			System.Windows.Media.Animation.Storyboard.SetTarget(animation, mapPolyline2);
+			System.Windows.Media.Animation.Storyboard.SetTarget(animation, mapPolyline);
 			storyboard.Begin();
-			shapeLayer2.Shapes.Add(mapPolyline2);
-			return shapeLayer2;
+			shapeLayer.Shapes.Add(mapPolyline);
+			return shapeLayer;
 		}
 
 		/// <summary>
@@ -609,25 +590,23 @@ namespace xRouteToll
 				visible = Properties.Settings.Default.Visibility_Routepoint
 			};
 			List<XServer.Bitmap> list = new List<XServer.Bitmap>();
-			int num = 0;
+			int index = 0;
 			XServer.PlainPoint[] wrappedPoints = route.polygon.lineString.wrappedPoints;
 			foreach (XServer.PlainPoint pp in wrappedPoints)
 			{
 				XServer.Bitmap bitmap = new XServer.Bitmap();
-				bitmap.descr = $"{num++}:{pp}";
+				bitmap.descr = $"{index++}:{pp}";
 				bitmap.name = Properties.Settings.Default.Icon_Routepoint;
 				bitmap.position = new XServer.Point();
 				bitmap.position.point = pp;
 				list.Add(bitmap);
 			}
-			XServer.Bitmaps bitmaps = new XServer.Bitmaps();
-			XServer.Bitmaps bitmaps2 = bitmaps;
-			XServer.BasicBitmap[] bitmaps3 = list.ToArray();
-			bitmaps2.wrappedBitmaps = bitmaps3;
-			XServer.Bitmaps bitmaps4 = bitmaps;
 			customLayer.wrappedBitmaps = new XServer.Bitmaps[1]
 			{
-				bitmaps4
+				new XServer.Bitmaps
+				{
+					wrappedBitmaps = list.ToArray()
+				}
 			};
 			return customLayer;
 		}
@@ -638,23 +617,22 @@ namespace xRouteToll
 			// Uses Priority_Waypoints while the visibility comes from Visibility_Routepoint.
 			shapeLayer.Priority = Properties.Settings.Default.Priority_Waypoints;
 			shapeLayer.Opacity = ((!Properties.Settings.Default.Visibility_Routepoint) ? 0.0 : 1.0);
-			ShapeLayer result = shapeLayer;
-			int num = 0;
+			int index = 0;
 			XServer.PlainPoint[] wrappedPoints = route.polygon.lineString.wrappedPoints;
 			foreach (XServer.PlainPoint pp in wrappedPoints)
 			{
 				Crosshair mapShape = new Crosshair
 				{
 					Width = 20.0,
-					ToolTip = "Routepoint[" + $"{num++}" + "]",
+					ToolTip = "Routepoint[" + $"{index++}" + "]",
 					BorderBrush = System.Windows.Media.Brushes.BlueViolet,
 					BorderThickness = new System.Windows.Thickness(3.0),
 					Visibility = System.Windows.Visibility.Visible
 				};
 				ShapeCanvas.SetLocation(mapShape, pp.ToPoint());
-				result.Shapes.Add(mapShape);
+				shapeLayer.Shapes.Add(mapShape);
 			}
-			return result;
+			return shapeLayer;
 		}
 
 		/// <summary>
@@ -670,10 +648,9 @@ namespace xRouteToll
 			// A visible layer is drawn at half opacity. Its shapes copy the layer's opacity, so
 			// visible shapes end up at 0.5 × 0.5.
 			shapeLayer.Opacity = ((!Properties.Settings.Default.Visibility_Route) ? 0.0 : 0.5);
-			ShapeLayer shapeLayer2 = shapeLayer;
-			int num = route.wrappedSegments.Length - 1;
-			int num2 = 0;
-			for (int i = 0; i <= num; )
+			int lastSegmentIdx = route.wrappedSegments.Length - 1;
+			int prevAccDist = 0;
+			for (int i = 0; i <= lastSegmentIdx; )
 			{
 				XServer.RouteListSegment rls = route.wrappedSegments[i];
 				XServer.NetworkClass nc = route.wrappedSegments[i].nC;
@@ -684,22 +661,22 @@ namespace xRouteToll
 				Crosshair mapShape = new Crosshair
 				{
 					Width = 20.0,
-					Opacity = shapeLayer2.Opacity,
+					Opacity = shapeLayer.Opacity,
 					Name = "NC" + (int)nc,
 					BorderBrush = brush,
 					ToolTip = "NC" + (int)nc + "=" + nc + " at " + i
 				};
 				ShapeCanvas.SetLocation(mapShape, route.polygon.lineString.wrappedPoints[rls.firstPolyIdx].ToPoint());
-				shapeLayer2.Shapes.Add(mapShape);
+				shapeLayer.Shapes.Add(mapShape);
 				int j;
 				// Extends the run while the next segment has the same network class, stopping at
 				// the last segment.
-				for (j = i; j < num && route.wrappedSegments[j + 1].nC == nc; j++)
+				for (j = i; j < lastSegmentIdx && route.wrappedSegments[j + 1].nC == nc; j++)
 				{
 				}
 				XServer.RouteListSegment rls2 = route.wrappedSegments[j];
-				mapShape.ToolTip = mapShape.ToolTip?.ToString() + "\r\nlength=" + (rls2.accDist - num2);
-				num2 = rls2.accDist;
+				mapShape.ToolTip = mapShape.ToolTip?.ToString() + "\r\nlength=" + (rls2.accDist - prevAccDist);
+				prevAccDist = rls2.accDist;
 				System.Windows.Media.PointCollection pointCollection = new System.Windows.Media.PointCollection();
 				for (int k = rls.firstPolyIdx; k <= rls2.firstPolyIdx + rls2.polyC - 1; k++)
 				{
@@ -709,13 +686,12 @@ namespace xRouteToll
 				mapPolyline.Points = pointCollection;
 				mapPolyline.MapStrokeThickness = Math.Abs(Properties.Settings.Default.Route_Width);
 				mapPolyline.Stroke = brush;
-				mapPolyline.Opacity = shapeLayer2.Opacity;
+				mapPolyline.Opacity = shapeLayer.Opacity;
 				mapPolyline.StrokeThickness = 5.0;
-				MapPolyline mapElement = mapPolyline;
-				shapeLayer2.Shapes.Add(mapElement);
+				shapeLayer.Shapes.Add(mapPolyline);
 				i = j + 1;
 			}
-			return shapeLayer2;
+			return shapeLayer;
 		}
 	}
 }
