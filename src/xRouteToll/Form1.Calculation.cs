@@ -473,8 +473,8 @@ namespace xRouteToll
                     {
                         Group = group.Key,
                         Count = group.Count(),
-                        Cost = group.Sum(ci => ci.cost),
-                        Distances = group.Sum(ci => ci.distance)
+                        Cost = group.Sum(tci => tci.cost),
+                        Distances = group.Sum(tci => tci.distance)
                     }).ToArray();
                 }
                 tbxBinaryPathDescription.Text = tour.route.binaryPathDesc;
@@ -683,8 +683,7 @@ namespace xRouteToll
                             {
                                 if (additional_REsAgg.ContainsKey(s.segmentAttr.additionalRE))
                                 {
-                                    var key = s.segmentAttr.additionalRE;
-                                    additional_REsAgg[key]++;
+                                    additional_REsAgg[s.segmentAttr.additionalRE]++;
                                 }
                                 else additional_REsAgg.Add(s.segmentAttr.additionalRE, 1);
                             }
@@ -698,8 +697,7 @@ namespace xRouteToll
                                 {
                                     if (violationsAgg.ContainsKey(violation))
                                     {
-                                        var key = violation;
-                                        violationsAgg[key]++;
+                                        violationsAgg[violation]++;
                                     }
                                     else violationsAgg.Add(violation, 1);
                                 }
@@ -886,14 +884,14 @@ namespace xRouteToll
                     {
                         DataGridViewRow before = dgvRouteListManoeuvre.Rows[i - 1];
                         DataGridViewRow after = dgvRouteListManoeuvre.Rows[i];
-                        var actions = new[] {"manoeuvreDesc", "locInfo", "dirInfo"};
-                        foreach(var action in actions)
+                        var columnNames = new[] {"manoeuvreDesc", "locInfo", "dirInfo"};
+                        foreach(var columnName in columnNames)
                         {
-                            var vBefore = before.Cells[action].Value.ToString();
-                            var vAfter = after.Cells[action].Value.ToString();
+                            var vBefore = before.Cells[columnName].Value.ToString();
+                            var vAfter = after.Cells[columnName].Value.ToString();
                             if(vBefore != "" && vBefore == vAfter)
                             {
-                                after.Cells[action].Style.BackColor = Color.LightGray;
+                                after.Cells[columnName].Style.BackColor = Color.LightGray;
                             }
                         }
                     }
@@ -1184,12 +1182,12 @@ namespace xRouteToll
                     tvPartTollCost.Nodes.Add(root);
                     foreach (var partTollCost in tour.wrappedPartTollCosts)
                     {
-                        var node1 = new TreeNode("distance=" + partTollCost.distance);
-                        root.Nodes.Add(node1);
+                        var partNode = new TreeNode("distance=" + partTollCost.distance);
+                        root.Nodes.Add(partNode);
                         foreach (var cost in partTollCost.wrappedCosts)
                         {
-                            var node2 = new TreeNode(cost.iuCode + ":" + cost.cost + " " + cost.currencyName + " " + cost.currencyISOCode + " " + cost.currency + " " + cost.type);
-                            node1.Nodes.Add(node2);
+                            var costNode = new TreeNode(cost.iuCode + ":" + cost.cost + " " + cost.currencyName + " " + cost.currencyISOCode + " " + cost.currency + " " + cost.type);
+                            partNode.Nodes.Add(costNode);
                         }
                     }
                     root.ExpandAll();
@@ -1250,7 +1248,7 @@ namespace xRouteToll
                         var mapCallerContext = new CallerContext();
                         var profileProperty = new CallerContextProperty("Profile", tbxProfileMap.Text);
                         mapCallerContext.wrappedProperties = new CallerContextProperty[] { ccpCoordFormat, profileProperty };
-                        var mapForm = new MapForm(tbxServiceMap.Text, tbxUsernameMap.Text, tbxPasswordMap.Text, (MapSection)null, layers.ToArray(), mapCallerContext);
+                        var mapForm = new MapForm(tbxServiceMap.Text, tbxUsernameMap.Text, tbxPasswordMap.Text, null, layers.ToArray(), mapCallerContext);
                         mapForm.Show();
                     }
                     else

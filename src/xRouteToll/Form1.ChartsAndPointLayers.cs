@@ -527,8 +527,8 @@ namespace xRouteToll
             line.wrappedLines = lss.ToArray();
             // Colour, width and transparency come from settings, so the outline style can be
             // changed without editing code.
-            LinePartOptions https = getLinePartOptions(new XServer.Color(Properties.Settings.Default.ManoeuvreGroup_Color), true, Properties.Settings.Default.ManoeuvreGroup_Width);
-            line.options = getLineOptions(null, https, false, null, Properties.Settings.Default.ManoeuvreGroup_Transparent);
+            LinePartOptions linePartOptions = getLinePartOptions(new XServer.Color(Properties.Settings.Default.ManoeuvreGroup_Color), true, Properties.Settings.Default.ManoeuvreGroup_Width);
+            line.options = getLineOptions(null, linePartOptions, false, null, Properties.Settings.Default.ManoeuvreGroup_Transparent);
 
             CustomLayer cl = new CustomLayer()
             {
@@ -574,8 +574,8 @@ namespace xRouteToll
             {
                 wrappedLines = lss.ToArray()
             };
-            LinePartOptions https = getLinePartOptions(new XServer.Color(Properties.Settings.Default.BoundingRectangles_Color), true, Properties.Settings.Default.BoundingRectangles_Width);
-            LineOptions linOpts = getLineOptions(null, https, false, null, Properties.Settings.Default.BoundingRectangles_Transparent);
+            LinePartOptions linePartOptions = getLinePartOptions(new XServer.Color(Properties.Settings.Default.BoundingRectangles_Color), true, Properties.Settings.Default.BoundingRectangles_Width);
+            LineOptions linOpts = getLineOptions(null, linePartOptions, false, null, Properties.Settings.Default.BoundingRectangles_Transparent);
             line.options = linOpts;
             CustomLayer cl = new CustomLayer()
             {

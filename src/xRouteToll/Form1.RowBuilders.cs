@@ -33,19 +33,19 @@ namespace xRouteToll
         /// still counts as a match. The three filters are independent, so a caller that combines
         /// them with AND keeps only the rows that satisfy every checked box.
         /// </summary>
-        private bool IsAdditionalREFilterMatch(SegmentRow<int, int, int, double, int, int, DateTime, string, string, string, String, String, String, NetworkClass, NormSpeed, SpeedLimits, int, int, String, BrunnelCode, bool, bool, bool, bool, bool, bool, bool, bool, bool, bool, string, string, bool, string, int, string, double, double, double, int, int, int, int, int, int, int, String, String> s1) => !cbxFilter_Additional_RE.Checked || (s1.additionalRE != "" && s1.additionalRE != null);
+        private bool IsAdditionalREFilterMatch(SegmentRow<int, int, int, double, int, int, DateTime, string, string, string, String, String, String, NetworkClass, NormSpeed, SpeedLimits, int, int, String, BrunnelCode, bool, bool, bool, bool, bool, bool, bool, bool, bool, bool, string, string, bool, string, int, string, double, double, double, int, int, int, int, int, int, int, String, String> row) => !cbxFilter_Additional_RE.Checked || (row.additionalRE != "" && row.additionalRE != null);
 
 
         /// <summary>
         /// Same rule as the filter above, applied to the feature descriptions text.
         /// </summary>
-        private bool IsFeatureDescriptionsFilterMatch(SegmentRow<int, int, int, double, int, int, DateTime, string, string, string, String, String, String, NetworkClass, NormSpeed, SpeedLimits, int, int, String, BrunnelCode, bool, bool, bool, bool, bool, bool, bool, bool, bool, bool, string, string, bool, string, int, string, double, double, double, int, int, int, int, int, int, int, String, String> s2) => (!cbxFilter_FeatureDescriptions.Checked || (s2.FeatureDescriptions != "" && s2.FeatureDescriptions != null));
+        private bool IsFeatureDescriptionsFilterMatch(SegmentRow<int, int, int, double, int, int, DateTime, string, string, string, String, String, String, NetworkClass, NormSpeed, SpeedLimits, int, int, String, BrunnelCode, bool, bool, bool, bool, bool, bool, bool, bool, bool, bool, string, string, bool, string, int, string, double, double, double, int, int, int, int, int, int, int, String, String> row) => (!cbxFilter_FeatureDescriptions.Checked || (row.FeatureDescriptions != "" && row.FeatureDescriptions != null));
 
 
         /// <summary>
         /// Same rule, applied to the violations text.
         /// </summary>
-        private bool IsViolationsFilterMatch(SegmentRow<int, int, int, double, int, int, DateTime, string, string, string, String, String, String, NetworkClass, NormSpeed, SpeedLimits, int, int, String, BrunnelCode, bool, bool, bool, bool, bool, bool, bool, bool, bool, bool, string, string, bool, string, int, string, double, double, double, int, int, int, int, int, int, int, String, String> s3) => (!cbxFilter_Violations.Checked || (s3.violations != "" && s3.violations != null));
+        private bool IsViolationsFilterMatch(SegmentRow<int, int, int, double, int, int, DateTime, string, string, string, String, String, String, NetworkClass, NormSpeed, SpeedLimits, int, int, String, BrunnelCode, bool, bool, bool, bool, bool, bool, bool, bool, bool, bool, string, string, bool, string, int, string, double, double, double, int, int, int, int, int, int, int, String, String> row) => (!cbxFilter_Violations.Checked || (row.violations != "" && row.violations != null));
 
 
         /// <summary>

@@ -36,43 +36,43 @@ namespace xRouteToll
                 };
             List<XServer.LineString> ferries = new List<XServer.LineString>();
             List<XServer.Bitmap> bitmaps = new List<XServer.Bitmap>();
-            foreach (XServer.RouteManoeuvre item in route.wrappedManoeuvres)
+            foreach (XServer.RouteManoeuvre manoeuvre in route.wrappedManoeuvres)
             {
-                if (item.manoeuvreType == XServer.ManoeuvreType.ENTER_FERRY
-                    || item.manoeuvreType == XServer.ManoeuvreType.EXIT_FERRY)
+                if (manoeuvre.manoeuvreType == XServer.ManoeuvreType.ENTER_FERRY
+                    || manoeuvre.manoeuvreType == XServer.ManoeuvreType.EXIT_FERRY)
                 {
                     List<XServer.PlainPoint> polyPoints = new List<XServer.PlainPoint>();
                     // The ferry polyline runs from the first polygon point of the segment before
                     // the manoeuvre to the last point of the segment after it.
-                    int startFerryIndex = route.wrappedSegments[item.predSegmentIdx].firstPolyIdx;
+                    int startFerryIndex = route.wrappedSegments[manoeuvre.predSegmentIdx].firstPolyIdx;
                     // The last index is firstPolyIdx + polyC - 1. With firstPolyIdx 40 and polyC 3
                     // the span ends at point 42. The loop below includes it.
-                    int endFerryIndex = route.wrappedSegments[item.succSegmentIdx].firstPolyIdx
-                        + route.wrappedSegments[item.succSegmentIdx].polyC - 1;
+                    int endFerryIndex = route.wrappedSegments[manoeuvre.succSegmentIdx].firstPolyIdx
+                        + route.wrappedSegments[manoeuvre.succSegmentIdx].polyC - 1;
                     for (int j = startFerryIndex; j <= endFerryIndex; j++) { polyPoints.Add(route.polygon.lineString.wrappedPoints[j]); }
                     XServer.LineString linestring = new XServer.LineString() { lineString = new XServer.PlainLineString() { wrappedPoints = polyPoints.ToArray() } };
                     ferries.Add(linestring);
 
                     // flags
-                    if (item.manoeuvreType == XServer.ManoeuvreType.ENTER_FERRY)
+                    if (manoeuvre.manoeuvreType == XServer.ManoeuvreType.ENTER_FERRY)
                     {
                         // The green flag sits at the start of the span and the red flag at its
                         // end. Both use the same indices as the polyline.
                         bitmaps.Add(
                             new XServer.Bitmap()
                             {
-                                descr = "enter ferry (" + item.routeListSegmentIdx.ToString() + ")",
+                                descr = "enter ferry (" + manoeuvre.routeListSegmentIdx.ToString() + ")",
                                 name = "flaggreen.bmp",
                                 position = new XServer.Point() { point = route.polygon.lineString.wrappedPoints[startFerryIndex] }
                             }
                             );
                     }
-                    else if (item.manoeuvreType == XServer.ManoeuvreType.EXIT_FERRY)
+                    else if (manoeuvre.manoeuvreType == XServer.ManoeuvreType.EXIT_FERRY)
                     {
                         bitmaps.Add(
                             new XServer.Bitmap()
                             {
-                                descr = "exit ferry (" + item.routeListSegmentIdx.ToString() + ")",
+                                descr = "exit ferry (" + manoeuvre.routeListSegmentIdx.ToString() + ")",
                                 name = "flagred.bmp",
                                 position = new XServer.Point() { point = route.polygon.lineString.wrappedPoints[endFerryIndex] }
                             }
@@ -304,7 +304,7 @@ namespace xRouteToll
             if (distance < 1000) return distance.ToString() + " m";
             else
             {
-                double d = (double)distance;
+                double d = distance;
                 d /= 1000;
                 return d.ToString("F3") + " km";
             }
@@ -686,7 +686,7 @@ namespace xRouteToll
             XServer.RouteListSegment[] rls = this.tour.route.wrappedSegments;
             XServer.PlainPoint[] pp = this.tour.route.polygon.lineString.wrappedPoints;
 
-            Dictionary<string, List<System.Windows.Media.PointCollection>> quintilAndClasses
+            Dictionary<string, List<System.Windows.Media.PointCollection>> polylinesByKey
                 = new Dictionary<string, List<System.Windows.Media.PointCollection>>();
 
             // With no segments the result is an empty dictionary, not null.
@@ -711,16 +711,16 @@ namespace xRouteToll
                     for (int k = rls[i].firstPolyIdx; k < rls[j].firstPolyIdx + rls[j].polyC; k++) pc.Add(new Point(pp[k].x, pp[k].y));
                     // Keys are created on first use, and later runs with the same key are appended
                     // to the same list.
-                    if (!quintilAndClasses.ContainsKey(key))
-                        quintilAndClasses.Add(key, new List<PointCollection>());
-                    List<PointCollection> pcs = quintilAndClasses[key];
+                    if (!polylinesByKey.ContainsKey(key))
+                        polylinesByKey.Add(key, new List<PointCollection>());
+                    List<PointCollection> pcs = polylinesByKey[key];
                     pcs.Add(pc);
 
                     i = j + 1;
                 }
             }
 
-            return quintilAndClasses;
+            return polylinesByKey;
         }//  getPartialPolylines
 
         private ShapeLayer getGridLayer()
