@@ -131,17 +131,17 @@ namespace xRouteToll
             {
                 foreach (CountryInfo ci in extRoute.wrappedCountryInfos)
                 {
-                    int lastPrice = 0;
+                    int price = 0;
                     // Starting at 2 means an array of length 2 or less adds nothing, but the
                     // currency still gets an entry of 0.
                     for (int i = 2; i < ci.wrappedPerTypeTollPrice.Length; i++)
-                        lastPrice += ci.wrappedPerTypeTollPrice[i];
+                        price += ci.wrappedPerTypeTollPrice[i];
                     // Currency is the key, so two countries in EUR with 30 and 12 give one EUR
                     // entry of 42.
                     if (dictTotalToll.ContainsKey(ci.currency))
-                        dictTotalToll[ci.currency] += lastPrice;
+                        dictTotalToll[ci.currency] += price;
                     else
-                        dictTotalToll.Add(ci.currency, lastPrice);
+                        dictTotalToll.Add(ci.currency, price);
                 }
             }
             return dictTotalToll;
@@ -160,11 +160,11 @@ namespace xRouteToll
                 {
                     foreach (TollCost tc in ptc.wrappedCosts)
                     {
-                        int lastPrice = tc.cost;
+                        int price = tc.cost;
                         if (dictTotalToll.ContainsKey(tc.currency))
-                            dictTotalToll[tc.currency] += lastPrice;
+                            dictTotalToll[tc.currency] += price;
                         else
-                            dictTotalToll.Add(tc.currency, lastPrice);
+                            dictTotalToll.Add(tc.currency, price);
                     }
                 }
             }
@@ -181,12 +181,12 @@ namespace xRouteToll
             {
                 foreach (CountryInfo ci in extRoute.wrappedCountryInfos)
                 {
-                    int lastPrice = ci.tollTotals.cost;
-                    Currency lastCurrency = ci.currency;
-                    if (dictTotalToll.ContainsKey(lastCurrency))
-                        dictTotalToll[lastCurrency] += lastPrice;
+                    int price = ci.tollTotals.cost;
+                    Currency currency = ci.currency;
+                    if (dictTotalToll.ContainsKey(currency))
+                        dictTotalToll[currency] += price;
                     else
-                        dictTotalToll.Add(lastCurrency, lastPrice);
+                        dictTotalToll.Add(currency, price);
                 }
             }
             return dictTotalToll;
@@ -203,12 +203,12 @@ namespace xRouteToll
             {
                 foreach (CountryInfo ci in extRoute.wrappedCountryInfos)
                 {
-                    int lastPrice = ci.wrappedTollCostInfos.Sum(seg => seg.tollPrice);
-                    Currency lastCurrency = ci.currency;
-                    if (dictTotalToll.ContainsKey(lastCurrency))
-                        dictTotalToll[lastCurrency] += lastPrice;
+                    int price = ci.wrappedTollCostInfos.Sum(tci => tci.tollPrice);
+                    Currency currency = ci.currency;
+                    if (dictTotalToll.ContainsKey(currency))
+                        dictTotalToll[currency] += price;
                     else
-                        dictTotalToll.Add(lastCurrency, lastPrice);
+                        dictTotalToll.Add(currency, price);
                 }
             }
             return dictTotalToll;
